@@ -1,0 +1,35 @@
+using System;
+
+namespace AxOWC10
+{
+	/// <summary>
+	/// Named class for Scalar .Net event MouseOver
+	///</summary>
+	public class ISpreadsheetEventSink_MouseOverEvent
+	{
+		/// <summary>
+		/// Value for .Net event MouseOver argument: button
+		///</summary>
+		public System.Int32 button;
+
+		/// <summary>
+		/// Value for .Net event MouseOver argument: shift
+		///</summary>
+		public System.Int32 shift;
+
+		/// <summary>
+		/// Value for .Net event MouseOver argument: target
+		///</summary>
+		public OWC10.Range target;
+
+		/// <summary>
+		/// Constructor for AxOWC10 event argument class
+		///</summary>
+		public ISpreadsheetEventSink_MouseOverEvent(System.Int32 button, System.Int32 shift, OWC10.Range target) 
+		{
+			this.button = button;
+			this.shift = shift;
+			this.target = target;
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace OWC10 {
+    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    public enum FieldListSelectRestriction {
+        flSRNone = 0,
+        flSRParent = 1,
+        flSRParentAndType = 2,
+    }
+}

@@ -1,0 +1,330 @@
+namespace OWC10 {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [Guid("F5B39AC5-1480-11D3-8549-00C04FAC67D7")]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport()]
+    public interface INavUIHost {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        int IsButtonEnabled(int navbtn);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void BeforeButtonClick(int navbtn, ref int Cancel);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void AfterButtonClick(int navbtn);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetDisplayText([MarshalAs(UnmanagedType.BStr)] ref string DisplayText);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnNavUIChange();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        int IsFilterOn();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [PreserveSig()]
+        int IsContextBiDi();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetFontName([MarshalAs(UnmanagedType.BStr)] ref string FontName);
+    }
+    
+    [Guid("F5B39AA8-1480-11D3-8549-00C04FAC67D7")]
+    [TypeLibType(4288)]
+    [ComImport()]
+    public interface INavigationControl {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(717)]
+        bool IsButtonEnabled([In()] NavButtonEnum navbtn);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(721)]
+        [TypeLibFunc(((short)(65)))]
+        void Redraw();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(722)]
+        [TypeLibFunc(((short)(65)))]
+        void ReleaseDataPage();
+    }
+    
+    [Guid("F5B39AE3-1480-11D3-8549-00C04FAC67D7")]
+    [TypeLibType(0x1050)]
+    [ComImport()]
+    public interface IOMEvent {
+        
+        [DispId(1610743808)]
+        int x {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743808)]
+            get;
+        }
+        
+        [DispId(1610743809)]
+        int y {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743809)]
+            get;
+        }
+        
+        [DispId(1610743810)]
+        int KeyCode {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743810)]
+            get;
+        }
+        
+        [DispId(1610743811)]
+        string KeyChar {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743811)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [DispId(1610743812)]
+        int Button {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743812)]
+            get;
+        }
+        
+        [DispId(1610743813)]
+        bool AltKey {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743813)]
+            get;
+        }
+        
+        [DispId(1610743814)]
+        bool CtrlKey {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743814)]
+            get;
+        }
+        
+        [DispId(1610743815)]
+        bool ShiftKey {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610743815)]
+            get;
+        }
+    }
+    
+    [Guid("E2AC0C69-7079-11D3-8D01-0050048383A8")]
+    [TypeLibType(((short)(528)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport()]
+    public interface IOfflineInfo {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(((short)(65)))]
+        void PutServerFilter([MarshalAs(UnmanagedType.LPWStr)] string pwzUrl, [MarshalAs(UnmanagedType.LPWStr)] string pwzServerFilter);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(((short)(65)))]
+        void GetServerFilter([MarshalAs(UnmanagedType.LPWStr)] string pwzUrl, [MarshalAs(UnmanagedType.LPWStr)] ref string pwzServerFilter);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(((short)(65)))]
+        void GetIsPageSubscribed([MarshalAs(UnmanagedType.LPWStr)] string pwzUrl, ref int pfSubscribed);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(((short)(65)))]
+        void GetOfflineXMLFileLocation([MarshalAs(UnmanagedType.BStr)] ref string pbstrPath);
+    }
+    
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [Guid("FB8D568A-AE5F-4136-8223-6E24ABE10A28")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
+    public interface IOleCommandTargetArgument {
+        
+        [DispId(1610678272)]
+        object Value {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610678272)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1610678272)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+    }
+    
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [Guid("A1FAF330-EF97-11CE-9BC9-00AA00608E01")]
+    public interface IOleParentUndoUnit : IOleUndoUnit {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Do([In()] [MarshalAs(UnmanagedType.Interface)] IOleUndoManager pUndoManager);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetDescription([MarshalAs(UnmanagedType.BStr)] out string pbstr);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetUnitType(out Guid pClsid, out int plID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnNextAdd();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Open([In()] [MarshalAs(UnmanagedType.Interface)] IOleParentUndoUnit pPUU);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Close([In()] [MarshalAs(UnmanagedType.Interface)] IOleParentUndoUnit pPUU, [In()] int fCommit);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Add([In()] [MarshalAs(UnmanagedType.Interface)] IOleUndoUnit pUU);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FindUnit([In()] [MarshalAs(UnmanagedType.Interface)] IOleUndoUnit pUU);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetParentState(out uint pdwState);
+    }
+    
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [Guid("D001F200-EF97-11CE-9BC9-00AA00608E01")]
+    public interface IOleUndoManager {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Open([In()] [MarshalAs(UnmanagedType.Interface)] IOleParentUndoUnit pPUU);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Close([In()] [MarshalAs(UnmanagedType.Interface)] IOleParentUndoUnit pPUU, [In()] int fCommit);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Add([In()] [MarshalAs(UnmanagedType.Interface)] IOleUndoUnit pUU);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetOpenParentState(out uint pdwState);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void DiscardFrom([In()] [MarshalAs(UnmanagedType.Interface)] IOleUndoUnit pUU);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void UndoTo([In()] [MarshalAs(UnmanagedType.Interface)] IOleUndoUnit pUU);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void RedoTo([In()] [MarshalAs(UnmanagedType.Interface)] IOleUndoUnit pUU);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void EnumUndoable([MarshalAs(UnmanagedType.Interface)] out IEnumOleUndoUnits ppEnum);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void EnumRedoable([MarshalAs(UnmanagedType.Interface)] out IEnumOleUndoUnits ppEnum);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetLastUndoDescription([MarshalAs(UnmanagedType.BStr)] out string pbstr);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetLastRedoDescription([MarshalAs(UnmanagedType.BStr)] out string pbstr);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Enable([In()] int fEnable);
+    }
+    
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [Guid("894AD3B0-EF97-11CE-9BC9-00AA00608E01")]
+    public interface IOleUndoUnit {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Do([In()] [MarshalAs(UnmanagedType.Interface)] IOleUndoManager pUndoManager);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetDescription([MarshalAs(UnmanagedType.BStr)] out string pbstr);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void GetUnitType(out Guid pClsid, out int plID);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnNextAdd();
+    }
+    
+    [Guid("F5B39B08-1480-11D3-8549-00C04FAC67D7")]
+    [TypeLibType(4288)]
+    [ComImport()]
+    public interface IPivotControl {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743830)]
+        void Export([In()] [MarshalAs(UnmanagedType.BStr)] string Filename = "", [In()] PivotExportActionEnum Action = PivotExportActionEnum.plExportActionOpenInExcel);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        [DispId(6037)]
+        void let_DataSource([In()] [MarshalAs(UnmanagedType.Interface)] msdatasrc.DataSource DataSource);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743850)]
+        void Refresh();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743859)]
+        void ExportPicture([In()] [MarshalAs(UnmanagedType.BStr)] string Filename = "pivot.gif", [In()] [MarshalAs(UnmanagedType.BStr)] string FilterName = "gif", [In()] int Width = 1024, [In()] int Height = 1024);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743868)]
+        [TypeLibFunc(((short)(64)))]
+        void LocateDataSource();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743871)]
+        void Copy([In()] [Optional()] [MarshalAs(UnmanagedType.IDispatch)] [IDispatchConstant()] object Selection);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743881)]
+        [TypeLibFunc(((short)(64)))]
+        void DoDragDrop([In()] [MarshalAs(UnmanagedType.Interface)] DropSource Source, [In()] [MarshalAs(UnmanagedType.IDispatch)] object DragItem, [In()] [MarshalAs(UnmanagedType.Interface)] DropTarget Target, [In()] int dwLegalEffect);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743882)]
+        void Select([In()] [MarshalAs(UnmanagedType.IDispatch)] object Selection, [In()] [MarshalAs(UnmanagedType.IDispatch)] object ActiveObject, [In()] PivotScrollTypeEnum ScrollType = PivotScrollTypeEnum.plScrollTypeNone, [In()] bool Update = true, [In()] bool Notify = true);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743886)]
+        void ShowHelp([In()] int Topic);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743887)]
+        void ShowAbout();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743889)]
+        void ShowContextMenu([In()] int x, [In()] int y, [In()] [MarshalAs(UnmanagedType.Struct)] object Menu);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743894)]
+        void StartEdit([In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object InitialValue, [In()] PivotArrowModeEnum ArrowMode = PivotArrowModeEnum.plArrowModeAccept, [In()] PivotCaretPositionEnum CaretPosition = PivotCaretPositionEnum.plCaretPositionAtEnd);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743895)]
+        void EndEdit([In()] bool Accept = true);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743896)]
+        [TypeLibFunc(((short)(64)))]
+        void CancelDragDrop();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743916)]
+        [TypeLibFunc(((short)(1)))]
+        void OkToBindToControlByName();
+    }
+}

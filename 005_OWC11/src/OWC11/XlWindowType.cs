@@ -1,0 +1,11 @@
+namespace OWC10
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    [Guid("6F5A76AC-0AC7-4DED-9A6B-A3547FD7B7BB")]
+    public enum XlWindowType
+    {
+        xlWorkbook = 1
+    }
+}

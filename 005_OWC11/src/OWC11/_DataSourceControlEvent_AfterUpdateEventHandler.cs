@@ -1,0 +1,7 @@
+namespace OWC10
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _DataSourceControlEvent_AfterUpdateEventHandler([In, MarshalAs(UnmanagedType.Interface)] DSCEventInfo DSCEventInfo);
+}

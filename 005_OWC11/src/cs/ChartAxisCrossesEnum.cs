@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OWC10
+{
+    [Guid("F5B39B11-1480-11D3-8549-00C04FAC67D7")]
+    public enum ChartAxisCrossesEnum
+    {
+        chAxisCrossesAutomatic = 0,
+        chAxisCrossesCustom = 3,
+    }
+}

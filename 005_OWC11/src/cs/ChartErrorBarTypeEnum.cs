@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OWC10
+{
+    [Guid("F5B39B1A-1480-11D3-8549-00C04FAC67D7")]
+    public enum ChartErrorBarTypeEnum
+    {
+        chErrorBarTypeFixedValue = 0,
+        chErrorBarTypePercent = 1,
+        chErrorBarTypeCustom = 2,
+    }
+}

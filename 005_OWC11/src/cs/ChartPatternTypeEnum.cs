@@ -1,0 +1,58 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace OWC10
+{
+    [Guid("834DFC38-38BA-11D3-8314-00C04F991C70")]
+    public enum ChartPatternTypeEnum
+    {
+        chPattern5Percent = 1,
+        chPattern10Percent = 2,
+        chPattern20Percent = 3,
+        chPattern25Percent = 4,
+        chPattern30Percent = 5,
+        chPattern40Percent = 6,
+        chPattern50Percent = 7,
+        chPattern60Percent = 8,
+        chPattern70Percent = 9,
+        chPattern75Percent = 10,
+        chPattern80Percent = 11,
+        chPattern90Percent = 12,
+        chPatternDarkHorizontal = 13,
+        chPatternDarkVertical = 14,
+        chPatternDarkDownwardDiagonal = 15,
+        chPatternDarkUpwardDiagonal = 16,
+        chPatternSmallCheckerBoard = 17,
+        chPatternTrellis = 18,
+        chPatternLightHorizontal = 19,
+        chPatternLightVertical = 20,
+        chPatternLightDownwardDiagonal = 21,
+        chPatternLightUpwardDiagonal = 22,
+        chPatternSmallGrid = 23,
+        chPatternDottedDiamond = 24,
+        chPatternWideDownwardDiagonal = 25,
+        chPatternWideUpwardDiagonal = 26,
+        chPatternDashedUpwardDiagonal = 27,
+        chPatternDashedDownwardDiagonal = 28,
+        chPatternNarrowVertical = 29,
+        chPatternNarrowHorizontal = 30,
+        chPatternDashedVertical = 31,
+        chPatternDashedHorizontal = 32,
+        chPatternLargeConfetti = 33,
+        chPatternLargeGrid = 34,
+        chPatternHorizontalBrick = 35,
+        chPatternLargeCheckerBoard = 36,
+        chPatternSmallConfetti = 37,
+        chPatternZigZag = 38,
+        chPatternSolidDiamond = 39,
+        chPatternDiagonalBrick = 40,
+        chPatternOutlinedDiamond = 41,
+        chPatternPlaid = 42,
+        chPatternSphere = 43,
+        chPatternWeave = 44,
+        chPatternDottedGrid = 45,
+        chPatternDivot = 46,
+        chPatternShingle = 47,
+        chPatternWave = 48,
+    }
+}

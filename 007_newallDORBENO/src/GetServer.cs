@@ -1,0 +1,219 @@
+using System;
+using System.IO;
+using System.Net.Sockets;
+using System.Net;
+using System.Windows.Forms;
+using System.Threading;
+
+namespace DORBENO
+{
+    public class GetServer
+    {
+        private string AppDirectory = System.Windows.Forms.Application.StartupPath;
+        private static IPAddress[] ipaddArr;
+        private static AutoResetEvent autoEvent = new AutoResetEvent(false);
+
+        Socket s = new Socket(AddressFamily.InterNetwork, SocketType.Stream,
+                                              ProtocolType.Tcp);
+
+        public GetServer()
+        {
+
+        }
+
+        public IPAddress GetIP()
+        {
+            ipaddArr =  System.Net.Dns.GetHostAddresses("appserver.example");
+            if (ipaddArr[0] != IPAddress.None)
+                return ipaddArr[0];
+
+            try
+            {
+                TestConnect(s);                
+
+                Thread.Sleep(3000);
+                if (s.Connected)
+                {
+                    s.Close();
+                    return ipaddArr[0];
+                }
+
+                FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn.dat");
+                BinaryReader r = new BinaryReader(fs);
+                string strServer = r.ReadString();
+                IPAddress ipServer = IPAddress.Parse(strServer);
+                r.Close();
+                fs.Close();
+
+                
+                if (IPAddress.TryParse(strServer, out ipServer) == false)
+                {
+                    MessageBox.Show("Invalid Server IP Address");
+                }
+
+
+                return ipServer;
+            }
+            catch 
+            {
+                FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn.dat");
+                BinaryReader r = new BinaryReader(fs);
+                string strServer = r.ReadString();
+                IPAddress ipServer = IPAddress.Parse(strServer);
+                r.Close();
+                fs.Close();
+
+                if (IPAddress.TryParse(strServer, out ipServer) == false)
+                {
+                    MessageBox.Show("Invalid Server IP Address");
+                }
+
+                return ipServer;
+                
+
+            }            
+        }
+        
+        public void TestConnect(Object stateinfo)
+        {
+            Thread th = new Thread(new ParameterizedThreadStart(connect));
+            th.Start(s);
+        }
+
+        private void connect(object s) {
+            
+            Socket so = (Socket)s;
+
+            try
+            {
+                so.Connect(ipaddArr[0], 1980);
+            }
+            catch
+            {
+            }
+        }
+
+        public IPAddress GetIP_Real(int server)
+        {
+            if (server == 0)
+            {
+                GetLocalIP_test_.getip gt2 = new GetLocalIP_test_.getip();
+                return IPAddress.Parse(gt2.Getip());
+            }
+            else if (server == 1)
+            {
+                GetLocalIP_test_.getip gt2 = new GetLocalIP_test_.getip();
+                return IPAddress.Parse(gt2.Getip());
+            }
+            else
+                return IPAddress.None;
+        }
+
+        public IPAddress GetIP(int server)
+        {
+
+            if (server == 0)
+            {
+                FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn.dat");
+                BinaryReader r = new BinaryReader(fs);
+                string strServer = r.ReadString();
+                IPAddress ipServer = IPAddress.Parse(strServer);
+                r.Close();
+                fs.Close();
+
+
+                if (IPAddress.TryParse(strServer, out ipServer) == false)
+                {
+                    MessageBox.Show("Invalid Server IP Address");
+                }
+                return ipServer;
+            }
+            else if (server == 1)
+            {
+                FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn1.dat");
+                BinaryReader r = new BinaryReader(fs);
+                string strServer = r.ReadString();
+                IPAddress ipServer = IPAddress.Parse(strServer);
+                r.Close();
+                fs.Close();
+
+
+                if (IPAddress.TryParse(strServer, out ipServer) == false)
+                {
+                    MessageBox.Show("Invalid Server IP Address");
+                }
+                return ipServer;
+            }
+            else if (server == 2)
+            {
+                FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn2.dat");
+                BinaryReader r = new BinaryReader(fs);
+                string strServer = r.ReadString();
+                IPAddress ipServer = IPAddress.Parse(strServer);
+                r.Close();
+                fs.Close();
+
+
+                if (IPAddress.TryParse(strServer, out ipServer) == false)
+                {
+                    MessageBox.Show("Invalid Server IP Address");
+                }
+                return ipServer;
+            }
+            else
+                return IPAddress.None;
+        }
+
+
+        public void SetIP(string ip)
+        {
+            FileStream fs = File.Create(AppDirectory + "\\ServerConn.dat");
+            BinaryWriter w = new BinaryWriter(fs);
+            IPAddress ipServer;
+            string strServer = ip;
+            if (IPAddress.TryParse(strServer, out ipServer) == false)
+            {
+                MessageBox.Show("Invalid Server IP Address");
+            }
+            w.Write(strServer);
+            w.Close();
+            fs.Close();
+            
+        }
+
+        public string GetNewsURL()
+        {
+            FileInfo fi = new FileInfo(AppDirectory + "\\UrlNews.txt");
+
+            StreamReader sw = fi.OpenText();        
+            string Line = sw.ReadLine();
+            sw.Close();
+            return Line;        
+        }
+
+        public void PutNewsURL(string url)
+        {
+            StreamWriter sw = new StreamWriter(AppDirectory + "\\UrlNews.txt", false);
+            sw.Write(url);
+            sw.Close();
+        }
+
+        public string GetEnterURL()
+        {
+            FileInfo fi = new FileInfo(AppDirectory + "\\EnterNews.txt");
+
+            StreamReader sw = fi.OpenText();
+            string Line = sw.ReadLine();
+            sw.Close();
+            return Line;
+        }
+
+        public void PutEnterURL(string url)
+        {
+            StreamWriter sw = new StreamWriter(AppDirectory + "\\EnterNews.txt", false);
+            sw.Write(url);
+            sw.Close();
+        }
+        
+    }
+}
