@@ -1,0 +1,118 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using DORBENO;
+using DORBENO.Properties;
+using Xunit;
+
+public class DorbenoTests
+{
+    static string TempDir()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Directory.CreateDirectory(dir);
+        return dir;
+    }
+
+    static int FreePort()
+    {
+        TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((IPEndPoint)l.LocalEndpoint).Port;
+        l.Stop();
+        return port;
+    }
+
+    // Starts an exe of the build under Mono, as the README does.
+    static Process Mono(string exe, string args)
+    {
+        ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe) + "\" " + args);
+        start.UseShellExecute = false;
+        start.RedirectStandardOutput = true;
+        return Process.Start(start);
+    }
+
+    // GetServer keeps its files in the program's directory, here the test host's: point it at a temporary one.
+    static GetServer Server()
+    {
+        GetServer server = new GetServer();
+        typeof(GetServer).GetField("AppDirectory", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(server, TempDir());
+        return server;
+    }
+
+    [Fact]
+    public void FileSentOverLoopbackArrivesWhole()
+    {
+        string dir = TempDir(), sent = Path.Combine(dir, "in.bin"), received = Path.Combine(dir, "out.bin");
+        byte[] data = new byte[3000];
+        new Random(7).NextBytes(data);
+        File.WriteAllBytes(sent, data);
+        int port = FreePort();
+        Process receiver = Mono("DORBENO companion.exe", "receive alice \"" + received + "\" " + data.Length + " " + port);
+        receiver.StandardOutput.ReadLine();
+        Process sender = Mono("DORBENO companion.exe", "send bob \"" + sent + "\" 127.0.0.1 " + port);
+        try
+        {
+            for (int i = 0; i < 300 && !(File.Exists(received) && new FileInfo(received).Length == data.Length); i++)
+                Thread.Sleep(100);
+            Assert.Equal(data, File.ReadAllBytes(received));
+        }
+        finally
+        {
+            sender.Kill();
+            receiver.Kill();
+        }
+    }
+
+    [Fact]
+    public void SetIPIsReadBackAndOnlyServers0To2AreKnown()
+    {
+        GetServer server = Server();
+        server.SetIP("127.0.0.2");
+        Assert.Equal(IPAddress.Parse("127.0.0.2"), server.GetIP(0));
+        Assert.Equal(IPAddress.None, server.GetIP(3));
+    }
+
+    [Fact]
+    public void NewsURLIsReadBack()
+    {
+        GetServer server = Server();
+        server.PutNewsURL("http://127.0.0.1/news");
+        Assert.Equal("http://127.0.0.1/news", server.GetNewsURL());
+    }
+
+    [Fact]
+    public void GetIPRealAsksTheGetLocalIPService()
+    {
+        int port = FreePort();
+        Process service = Mono("GetLocalIP.exe", port.ToString());
+        service.StandardOutput.ReadLine();
+        try
+        {
+            Settings.Default["DORBENO_GetLocalIP_test__getip"] = "http://127.0.0.1:" + port + "/getip.asmx";
+            Assert.Equal(IPAddress.Loopback, new GetServer().GetIP_Real(0));
+        }
+        finally
+        {
+            service.Kill();
+        }
+    }
+
+    [Fact]
+    public void Md5HashesStringFileAndBytes()
+    {
+        global::MD5 md5 = new global::MD5();
+        string file = Path.Combine(TempDir(), "abc.txt");
+        File.WriteAllText(file, "abc");
+        Assert.Equal("900150983cd24fb0d6963f7d28e17f72", md5.encryptString("abc"));
+        Assert.Equal("900150983cd24fb0d6963f7d28e17f72", md5.Md5File(file));
+        byte[] abc = Encoding.UTF8.GetBytes("abc");
+        Assert.Equal("A9-99-3E-36-47-06-81-6A-BA-3E-25-71-78-50-C2-6C-9C-D0-D8-9D", BitConverter.ToString(md5.HashByte(abc, 1)));
+        Assert.Null(md5.HashByte(abc, 2));
+    }
+}
