@@ -79,6 +79,17 @@ public class DorbenoTests
     }
 
     [Fact]
+    public void GetIPResolvesTheAppServerElseGivesTheSavedAddress()
+    {
+        GetServer server = Server();
+        server.SetIP("10.1.2.3");
+        Settings.Default["AppServer"] = "localhost";
+        Assert.True(IPAddress.IsLoopback(server.GetIP()));
+        Settings.Default["AppServer"] = "appserver.invalid";
+        Assert.Equal(IPAddress.Parse("10.1.2.3"), server.GetIP());
+    }
+
+    [Fact]
     public void NewsURLIsReadBack()
     {
         GetServer server = Server();

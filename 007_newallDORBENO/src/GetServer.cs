@@ -23,12 +23,12 @@ namespace DORBENO
 
         public IPAddress GetIP()
         {
-            ipaddArr =  System.Net.Dns.GetHostAddresses("appserver.example");
-            if (ipaddArr[0] != IPAddress.None)
-                return ipaddArr[0];
-
             try
             {
+                ipaddArr =  System.Net.Dns.GetHostAddresses(Properties.Settings.Default.AppServer);
+                if (ipaddArr[0] != IPAddress.None)
+                    return ipaddArr[0];
+
                 TestConnect(s);                
 
                 Thread.Sleep(3000);

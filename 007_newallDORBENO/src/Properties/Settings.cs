@@ -18,5 +18,12 @@ namespace DORBENO.Properties
         {
             get { return (string)this["DORBENO_GetLocalIP_test__getip"]; }
         }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("appserver.example")]
+        public string AppServer
+        {
+            get { return (string)this["AppServer"]; }
+        }
     }
 }
