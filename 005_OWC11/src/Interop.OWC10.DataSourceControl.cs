@@ -11,8 +11,31 @@ namespace OWC10
     {
     }
 
+    [ComEventInterface(typeof(_DataSourceControlEvent), typeof(_DataSourceControlEvent_EventProvider))]
     public interface _DataSourceControlEvent_Event
     {
+        event _DataSourceControlEvent_CurrentEventHandler Current;
+        event _DataSourceControlEvent_BeforeExpandEventHandler BeforeExpand;
+        event _DataSourceControlEvent_BeforeCollapseEventHandler BeforeCollapse;
+        event _DataSourceControlEvent_BeforeFirstPageEventHandler BeforeFirstPage;
+        event _DataSourceControlEvent_BeforePreviousPageEventHandler BeforePreviousPage;
+        event _DataSourceControlEvent_BeforeNextPageEventHandler BeforeNextPage;
+        event _DataSourceControlEvent_BeforeLastPageEventHandler BeforeLastPage;
+        event _DataSourceControlEvent_DataErrorEventHandler DataError;
+        event _DataSourceControlEvent_DataPageCompleteEventHandler DataPageComplete;
+        event _DataSourceControlEvent_BeforeInitialBindEventHandler BeforeInitialBind;
+        event _DataSourceControlEvent_RecordsetSaveProgressEventHandler RecordsetSaveProgress;
+        event _DataSourceControlEvent_AfterDeleteEventHandler AfterDelete;
+        event _DataSourceControlEvent_AfterInsertEventHandler AfterInsert;
+        event _DataSourceControlEvent_AfterUpdateEventHandler AfterUpdate;
+        event _DataSourceControlEvent_BeforeDeleteEventHandler BeforeDelete;
+        event _DataSourceControlEvent_BeforeInsertEventHandler BeforeInsert;
+        event _DataSourceControlEvent_BeforeOverwriteEventHandler BeforeOverwrite;
+        event _DataSourceControlEvent_BeforeUpdateEventHandler BeforeUpdate;
+        event _DataSourceControlEvent_DirtyEventHandler Dirty;
+        event _DataSourceControlEvent_RecordExitEventHandler RecordExit;
+        event _DataSourceControlEvent_UndoEventHandler Undo;
+        event _DataSourceControlEvent_FocusEventHandler Focus;
     }
 
     [ComImport, Guid("F5B39AA8-1480-11D3-8549-00C04FAC67D7"), CoClass(typeof(RecordNavigationControlClass))]

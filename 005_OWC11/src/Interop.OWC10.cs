@@ -121,6 +121,28 @@ namespace OWC10 {
         public virtual extern void RefreshJetCache();
         [DispId(1320), TypeLibFunc(64)]
         public virtual extern void AutoRefreshOfflineSource();
+        public virtual extern event _DataSourceControlEvent_CurrentEventHandler Current;
+        public virtual extern event _DataSourceControlEvent_BeforeExpandEventHandler BeforeExpand;
+        public virtual extern event _DataSourceControlEvent_BeforeCollapseEventHandler BeforeCollapse;
+        public virtual extern event _DataSourceControlEvent_BeforeFirstPageEventHandler BeforeFirstPage;
+        public virtual extern event _DataSourceControlEvent_BeforePreviousPageEventHandler BeforePreviousPage;
+        public virtual extern event _DataSourceControlEvent_BeforeNextPageEventHandler BeforeNextPage;
+        public virtual extern event _DataSourceControlEvent_BeforeLastPageEventHandler BeforeLastPage;
+        public virtual extern event _DataSourceControlEvent_DataErrorEventHandler DataError;
+        public virtual extern event _DataSourceControlEvent_DataPageCompleteEventHandler DataPageComplete;
+        public virtual extern event _DataSourceControlEvent_BeforeInitialBindEventHandler BeforeInitialBind;
+        public virtual extern event _DataSourceControlEvent_RecordsetSaveProgressEventHandler RecordsetSaveProgress;
+        public virtual extern event _DataSourceControlEvent_AfterDeleteEventHandler AfterDelete;
+        public virtual extern event _DataSourceControlEvent_AfterInsertEventHandler AfterInsert;
+        public virtual extern event _DataSourceControlEvent_AfterUpdateEventHandler AfterUpdate;
+        public virtual extern event _DataSourceControlEvent_BeforeDeleteEventHandler BeforeDelete;
+        public virtual extern event _DataSourceControlEvent_BeforeInsertEventHandler BeforeInsert;
+        public virtual extern event _DataSourceControlEvent_BeforeOverwriteEventHandler BeforeOverwrite;
+        public virtual extern event _DataSourceControlEvent_BeforeUpdateEventHandler BeforeUpdate;
+        public virtual extern event _DataSourceControlEvent_DirtyEventHandler Dirty;
+        public virtual extern event _DataSourceControlEvent_RecordExitEventHandler RecordExit;
+        public virtual extern event _DataSourceControlEvent_UndoEventHandler Undo;
+        public virtual extern event _DataSourceControlEvent_FocusEventHandler Focus;
     }
     [Guid("F5B39ADE-1480-11D3-8549-00C04FAC67D7")]
     public enum DefaultControlTypeEnum {

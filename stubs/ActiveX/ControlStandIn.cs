@@ -3,10 +3,12 @@
 // through COM, which Linux/Mono has not: one plain stand-in plays any of them. It is a transparent proxy
 // for the control's interface that keeps the property values set on it (answering the type's default
 // before a set) and records each method call with its arguments; it offers connection points that keep
-// the advised event sinks, so a run can fire the control's events into them.
+// the advised event sinks, so a run can fire the control's events into them. Like the runtime for a COM
+// object, it hands the events of an interface marked [ComEventInterface] to that interface's event provider.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
@@ -19,6 +21,7 @@ namespace ActiveXStandIn
         public readonly Dictionary<string, object> Properties = new Dictionary<string, object>();
         public readonly List<KeyValuePair<string, object[]>> Calls = new List<KeyValuePair<string, object[]>>();
         private readonly Dictionary<Guid, ConnectionPoint> points = new Dictionary<Guid, ConnectionPoint>();
+        private readonly Dictionary<Type, object> providers = new Dictionary<Type, object>();
 
         public ControlStandIn(Type controlInterface) : base(controlInterface)
         {
@@ -28,7 +31,8 @@ namespace ActiveXStandIn
 
         public bool CanCastTo(Type fromType, object o)
         {
-            return fromType.IsAssignableFrom(GetProxiedType()) || fromType == typeof(IConnectionPointContainer);
+            return fromType.IsAssignableFrom(GetProxiedType()) || fromType == typeof(IConnectionPointContainer)
+                || fromType.IsDefined(typeof(ComEventInterfaceAttribute), false);
         }
 
         public override IMessage Invoke(IMessage msg)
@@ -37,8 +41,11 @@ namespace ActiveXStandIn
             MethodInfo method = (MethodInfo)call.MethodBase;
             object[] args = call.Args;
             object result = method.ReturnType.IsValueType && method.ReturnType != typeof(void) ? Activator.CreateInstance(method.ReturnType) : null;
+            ComEventInterfaceAttribute events = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(method.DeclaringType, typeof(ComEventInterfaceAttribute));
             if (method.DeclaringType == typeof(IConnectionPointContainer))
                 result = method.Invoke(this, args);
+            else if (events != null)
+                result = method.Invoke(Provider(events.EventProvider), args);
             else if (method.IsSpecialName && method.Name.StartsWith("set_"))
                 Properties[Key(method, args, args.Length - 1)] = args[args.Length - 1];
             else if (!method.IsSpecialName || !method.Name.StartsWith("get_"))
@@ -55,6 +62,14 @@ namespace ActiveXStandIn
             for (int i = 0; i < indexes; i++)
                 key += (i == 0 ? "[" : ",") + args[i] + (i == indexes - 1 ? "]" : "");
             return key;
+        }
+
+        // The event provider of the given type over this control, made the first time one of its events is used.
+        private object Provider(Type eventProvider)
+        {
+            if (!providers.ContainsKey(eventProvider))
+                providers[eventProvider] = Activator.CreateInstance(eventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { GetTransparentProxy() }, null);
+            return providers[eventProvider];
         }
 
         // The sinks advised on the connection point of the given source interface.
