@@ -5,132 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace AxOWC10
 {
-       public class IChartEvents_KeyDownEvent
-        {
-                public int keyCode;
-                public int shift;
-                public IChartEvents_KeyDownEvent(int keyCode, int shift)
-                 {
-                        this.keyCode = keyCode;
-                        this.shift = shift;
-                 }
-        }
-
-        public class IChartEvents_KeyUpEvent
-        {
-                public int keyCode;
-                public int shift;
-                public IChartEvents_KeyUpEvent(int keyCode, int shift)
-                 {
-                        this.keyCode = keyCode;
-                        this.shift = shift;
-                 }
-        }
-
-        public class IChartEvents_KeyPressEvent
-        {
-                public int keyAscii;
-                public IChartEvents_KeyPressEvent(int keyAscii)
-                 {
-                        this.keyAscii = keyAscii;
-                 }
-        }
-
-        public class IChartEvents_BeforeKeyDownEvent
-        {
-                public int keyCode;
-                public int shift;
-                public OWC10.ByRef cancel;
-                public IChartEvents_BeforeKeyDownEvent(int keyCode, int shift, OWC10.ByRef cancel)
-                 {
-                        this.keyCode = keyCode;
-                        this.shift = shift;
-                        this.cancel = cancel;
-                 }
-        }
-
-        public class IChartEvents_BeforeKeyUpEvent
-        {
-                public int keyCode;
-                public int shift;
-                public OWC10.ByRef cancel;
-                public IChartEvents_BeforeKeyUpEvent(int keyCode, int shift, OWC10.ByRef cancel)
-                 {
-                        this.keyCode = keyCode;
-                        this.shift = shift;
-                        this.cancel = cancel;
-                 }
-        }
-
-        public class IChartEvents_BeforeKeyPressEvent
-        {
-                public int keyAscii;
-                public OWC10.ByRef cancel;
-                public IChartEvents_BeforeKeyPressEvent(int keyAscii, OWC10.ByRef cancel)
-                 {
-                        this.keyAscii = keyAscii;
-                        this.cancel = cancel;
-                 }
-        }
-
-        public class IChartEvents_MouseDownEvent
-        {
-                public int button;
-                public int shift;
-                public int x;
-                public int y;
-                public IChartEvents_MouseDownEvent(int button, int shift, int x, int y)
-                 {
-                        this.button = button;
-                        this.shift = shift;
-                        this.x = x;
-                        this.y = y;
-                 }
-        }
-
-        public class IChartEvents_MouseMoveEvent
-        {
-                public int button;
-                public int shift;
-                public int x;
-                public int y;
-                public IChartEvents_MouseMoveEvent(int button, int shift, int x, int y)
-                 {
-                        this.button = button;
-                        this.shift = shift;
-                        this.x = x;
-                        this.y = y;
-                 }
-        }
-
-        public class IChartEvents_MouseUpEvent
-        {
-                public int button;
-                public int shift;
-                public int x;
-                public int y;
-                public IChartEvents_MouseUpEvent(int button, int shift, int x, int y)
-                 {
-                        this.button = button;
-                        this.shift = shift;
-                        this.x = x;
-                        this.y = y;
-                 }
-        }
-
-        public class IChartEvents_MouseWheelEvent
-        {
-                public bool page;
-                public int count;
-                public IChartEvents_MouseWheelEvent(bool page, int count)
-                 {
-                        this.page = page;
-                        this.count = count;
-                 }
-        }
-
-
-        public class IChartEvents_BeforeScreenTipEvent
+        public partial class IChartEvents_BeforeScreenTipEvent
         {
                 public OWC10.ByRef tipText;
                 public object contextObject;
@@ -138,80 +13,12 @@ namespace AxOWC10
                  {
                         this.tipText = tipText;
                         this.contextObject = contextObject;
+                        this.screenTipText = tipText;
+                        this.sourceObject = contextObject;
                  }
         }
 
-        public class IChartEvents_CommandEnabledEvent
-        {
-                public object command;
-                public OWC10.ByRef enabled;
-                public IChartEvents_CommandEnabledEvent(object command, OWC10.ByRef enabled)
-                 {
-                        this.command = command;
-                        this.enabled = enabled;
-                 }
-        }
-
-        public class IChartEvents_CommandCheckedEvent
-        {
-                public object command;
-                public OWC10.ByRef  @checked;
-                public IChartEvents_CommandCheckedEvent(object command, OWC10.ByRef  @checked)
-                 {
-                        this.command = command;
-                        this.@checked = @checked;
-                 }
-        }
-
-        public class IChartEvents_CommandTipTextEvent
-        {
-                public object command;
-                public OWC10.ByRef caption;
-                public IChartEvents_CommandTipTextEvent(object command, OWC10.ByRef caption)
-                 {
-                        this.command = command;
-                        this.caption = caption;
-                 }
-        }
-
-        public class IChartEvents_CommandBeforeExecuteEvent
-        {
-                public object command;
-                public OWC10.ByRef cancel;
-                public IChartEvents_CommandBeforeExecuteEvent(object command, OWC10.ByRef cancel)
-                 {
-                        this.command = command;
-                        this.cancel = cancel;
-                 }
-        }
-
-        public class IChartEvents_CommandExecuteEvent
-        {
-                public object command;
-                public bool succeeded;
-                public IChartEvents_CommandExecuteEvent(object command, bool succeeded)
-                 {
-                        this.command = command;
-                        this.succeeded = succeeded;
-                 }
-        }
-
-        public class IChartEvents_BeforeContextMenuEvent
-        {
-                public int x;
-                public int y;
-                public OWC10.ByRef menu;
-                public OWC10.ByRef cancel;
-                public IChartEvents_BeforeContextMenuEvent(int x, int y, OWC10.ByRef menu, OWC10.ByRef cancel)
-                 {
-                        this.x = x;
-                        this.y = y;
-                        this.menu = menu;
-                        this.cancel = cancel;
-                 }
-        }
-
-        public class IChartEvents_BeforeRenderEvent
+        public partial class IChartEvents_BeforeRenderEvent
         {
                 public OWC10.ChChartDraw drawObject;
                 public object chartObject;
@@ -224,7 +31,7 @@ namespace AxOWC10
                  }
         }
 
-        public class IChartEvents_AfterRenderEvent
+        public partial class IChartEvents_AfterRenderEvent
         {
                 public OWC10.ChChartDraw drawObject;
                 public object chartObject;
@@ -235,7 +42,7 @@ namespace AxOWC10
                  }
         }
 
-        public class IChartEvents_AfterFinalRenderEvent
+        public partial class IChartEvents_AfterFinalRenderEvent
         {
                 public OWC10.ChChartDraw drawObject;
                 public IChartEvents_AfterFinalRenderEvent(OWC10.ChChartDraw drawObject)
@@ -244,7 +51,7 @@ namespace AxOWC10
                  }
         }
 
-        public class IChartEvents_AfterLayoutEvent
+        public partial class IChartEvents_AfterLayoutEvent
         {
                 public OWC10.ChChartDraw drawObject;
                 public IChartEvents_AfterLayoutEvent(OWC10.ChChartDraw drawObject)

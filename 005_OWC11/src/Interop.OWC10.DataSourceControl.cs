@@ -60,7 +60,15 @@ namespace OWC10
     {
     }
 
+    public enum NavigationButtonEnum
+    {
+    }
+
     public enum NotificationType
+    {
+    }
+
+    public enum SavingRecordsetEnum
     {
     }
 

@@ -43,7 +43,27 @@ namespace OWC10
     {
     }
 
+    public interface OCCommands
+    {
+    }
+
+    public interface OWCLanguageSettings
+    {
+    }
+
     public enum AddinClientTypeEnum
+    {
+    }
+
+    public enum spArrowsModeEnum
+    {
+    }
+
+    public enum spOpenStateEnum
+    {
+    }
+
+    public enum spViewReasonEnum
     {
     }
 }

@@ -255,17 +255,17 @@ namespace OWC10
         [DispId(1006)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void BeforeKeyDown(int KeyCode, int Shift, [MarshalAs(UnmanagedType.Interface)] ref object Cancel);
+        void BeforeKeyDown(int KeyCode, int Shift, [MarshalAs(UnmanagedType.Interface)] ByRef Cancel);
 
         [DispId(1005)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void BeforeKeyUp(int KeyCode, int Shift, [MarshalAs(UnmanagedType.Interface)] ref object Cancel);
+        void BeforeKeyUp(int KeyCode, int Shift, [MarshalAs(UnmanagedType.Interface)] ByRef Cancel);
 
         [DispId(1007)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void BeforeKeyPress(int KeyAscii, [MarshalAs(UnmanagedType.Interface)] ref object Cancel);
+        void BeforeKeyPress(int KeyAscii, [MarshalAs(UnmanagedType.Interface)] ByRef Cancel);
 
         [DispId(5107)]
         [PreserveSig]
@@ -295,27 +295,27 @@ namespace OWC10
         [DispId(5120)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void BeforeScreenTip([MarshalAs(UnmanagedType.Interface)] ref object TipText, [MarshalAs(UnmanagedType.IDispatch)] object ContextObject);
+        void BeforeScreenTip([MarshalAs(UnmanagedType.Interface)] ByRef TipText, [MarshalAs(UnmanagedType.IDispatch)] object ContextObject);
 
         [DispId(1000)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void CommandEnabled([MarshalAs(UnmanagedType.Struct)] object Command, [MarshalAs(UnmanagedType.Interface)] ref object Enabled);
+        void CommandEnabled([MarshalAs(UnmanagedType.Struct)] object Command, [MarshalAs(UnmanagedType.Interface)] ByRef Enabled);
 
         [DispId(1001)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void CommandChecked([MarshalAs(UnmanagedType.Struct)] object Command, [MarshalAs(UnmanagedType.Interface)] ref object Checked);
+        void CommandChecked([MarshalAs(UnmanagedType.Struct)] object Command, [MarshalAs(UnmanagedType.Interface)] ByRef Checked);
 
         [DispId(1002)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void CommandTipText([MarshalAs(UnmanagedType.Struct)] object Command, [MarshalAs(UnmanagedType.Interface)] ref object Caption);
+        void CommandTipText([MarshalAs(UnmanagedType.Struct)] object Command, [MarshalAs(UnmanagedType.Interface)] ByRef Caption);
 
         [DispId(1003)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void CommandBeforeExecute([MarshalAs(UnmanagedType.Struct)] object Command, [MarshalAs(UnmanagedType.Interface)] ref object Cancel);
+        void CommandBeforeExecute([MarshalAs(UnmanagedType.Struct)] object Command, [MarshalAs(UnmanagedType.Interface)] ByRef Cancel);
 
         [DispId(1004)]
         [PreserveSig]
@@ -325,12 +325,12 @@ namespace OWC10
         [DispId(1011)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void BeforeContextMenu(int x, int y, [MarshalAs(UnmanagedType.Interface)] ref object Menu, [MarshalAs(UnmanagedType.Interface)] ref object Cancel);
+        void BeforeContextMenu(int x, int y, [MarshalAs(UnmanagedType.Interface)] ByRef Menu, [MarshalAs(UnmanagedType.Interface)] ByRef Cancel);
 
         [DispId(5111)]
         [PreserveSig]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void BeforeRender([In, MarshalAs(UnmanagedType.Interface)] ChChartDraw drawObject, [In, MarshalAs(UnmanagedType.IDispatch)] object chartObject, [In, MarshalAs(UnmanagedType.Interface)] ref object Cancel);
+        void BeforeRender([In, MarshalAs(UnmanagedType.Interface)] ChChartDraw drawObject, [In, MarshalAs(UnmanagedType.IDispatch)] object chartObject, [In, MarshalAs(UnmanagedType.Interface)] ByRef Cancel);
 
         [DispId(5112)]
         [PreserveSig]

@@ -9,7 +9,7 @@ namespace AxOWC10
     /// 
     ///             Summary of IChartEvents_BeforeRenderEvent.
     /// </summary>
-    public class IChartEvents_BeforeRenderEvent {
+    public partial class IChartEvents_BeforeRenderEvent {
         
         public int graphicsContext;
         
@@ -22,7 +22,7 @@ namespace AxOWC10
     /// 
     ///             Summary of IChartEvents_AfterLayoutEvent.
     /// </summary>
-    public class IChartEvents_AfterLayoutEvent {
+    public partial class IChartEvents_AfterLayoutEvent {
         
         public int width;
         
@@ -38,7 +38,7 @@ namespace AxOWC10
     /// 
     ///             Summary of IChartEvents_AfterRenderEvent.
     /// </summary>
-    public class IChartEvents_AfterRenderEvent {
+    public partial class IChartEvents_AfterRenderEvent {
         
         public int effectsGraphicsContext;
         
@@ -51,7 +51,7 @@ namespace AxOWC10
     /// 
     ///             Summary of IChartEvents_AfterFinalRenderEvent.
     /// </summary>
-    public class IChartEvents_AfterFinalRenderEvent {
+    public partial class IChartEvents_AfterFinalRenderEvent {
         
         public int finalGraphicsContext;
         
@@ -347,16 +347,11 @@ namespace AxOWC10
     /// 
     ///             Summary of IChartEvents_BeforeScreenTipEvent.
     /// </summary>
-    public class IChartEvents_BeforeScreenTipEvent {
+    public partial class IChartEvents_BeforeScreenTipEvent {
         
         public OWC10.ByRef screenTipText;
         
         public object sourceObject;
-        
-        public IChartEvents_BeforeScreenTipEvent(OWC10.ByRef screenTipText, object sourceObject) {
-            this.screenTipText = screenTipText;
-            this.sourceObject = sourceObject;
-        }
     }
     
     public delegate void IChartEvents_AfterFinalRenderEventHandler(object sender, IChartEvents_AfterFinalRenderEvent e);

@@ -606,4 +606,318 @@ namespace AxOWC10
     public delegate void IPivotControlEvents_StartEditEventHandler(object sender, IPivotControlEvents_StartEditEvent e);
     
     public delegate void IPivotControlEvents_ViewChangeEventHandler(object sender, IPivotControlEvents_ViewChangeEvent e);
+    
+    /// <summary>
+    /// AxHost wrapper class for the PivotTable ActiveX control.
+    /// </summary>
+    [System.ComponentModel.DesignTimeVisible(true)]
+    [AxHost.ClsidAttribute("{0002E552-0000-0000-C000-000000000046}")]
+    public class AxPivotTable : AxHost
+    {
+        private OWC10.IPivotControl ocx;
+        
+        private AxPivotTableEventMulticaster eventMulticaster;
+        
+        private AxHost.ConnectionPointCookie cookie;
+        
+        public AxPivotTable() : base("0002E552-0000-0000-C000-000000000046")
+        {
+        }
+        
+        public event System.EventHandler SelectionChange;
+        public event IPivotControlEvents_ViewChangeEventHandler ViewChange;
+        public event IPivotControlEvents_DataChangeEventHandler DataChange;
+        public event IPivotControlEvents_PivotTableChangeEventHandler PivotTableChange;
+        public event System.EventHandler BeforeQuery;
+        public event System.EventHandler Query;
+        public event System.EventHandler OnConnect;
+        public event System.EventHandler OnDisconnect;
+        public event IPivotControlEvents_MouseDownEventHandler MouseDownEvent;
+        public event IPivotControlEvents_MouseMoveEventHandler MouseMoveEvent;
+        public event IPivotControlEvents_MouseUpEventHandler MouseUpEvent;
+        public event IPivotControlEvents_MouseWheelEventHandler MouseWheelEvent;
+        public event System.EventHandler ClickEvent;
+        public event System.EventHandler DblClick;
+        public event IPivotControlEvents_CommandEnabledEventHandler CommandEnabled;
+        public event IPivotControlEvents_CommandCheckedEventHandler CommandChecked;
+        public event IPivotControlEvents_CommandTipTextEventHandler CommandTipText;
+        public event IPivotControlEvents_CommandBeforeExecuteEventHandler CommandBeforeExecute;
+        public event IPivotControlEvents_CommandExecuteEventHandler CommandExecute;
+        public event IPivotControlEvents_KeyDownEventHandler KeyDownEvent;
+        public event IPivotControlEvents_KeyUpEventHandler KeyUpEvent;
+        public event IPivotControlEvents_KeyPressEventHandler KeyPressEvent;
+        public event IPivotControlEvents_BeforeKeyDownEventHandler BeforeKeyDown;
+        public event IPivotControlEvents_BeforeKeyUpEventHandler BeforeKeyUp;
+        public event IPivotControlEvents_BeforeKeyPressEventHandler BeforeKeyPress;
+        public event IPivotControlEvents_BeforeContextMenuEventHandler BeforeContextMenu;
+        public event IPivotControlEvents_StartEditEventHandler StartEditEvent;
+        public event IPivotControlEvents_EndEditEventHandler EndEditEvent;
+        public event IPivotControlEvents_BeforeScreenTipEventHandler BeforeScreenTip;
+        
+        protected override void CreateSink()
+        {
+            try
+            {
+                this.eventMulticaster = new AxPivotTableEventMulticaster(this);
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(OWC10.IPivotControlEvents));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        
+        protected override void DetachSink()
+        {
+            try
+            {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        
+        protected override void AttachInterfaces()
+        {
+            try
+            {
+                this.ocx = ((OWC10.IPivotControl)(this.GetOcx()));
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+        
+        internal void RaiseOnSelectionChange(object sender, System.EventArgs e)
+        {
+            if ((this.SelectionChange != null))
+            {
+                this.SelectionChange(sender, e);
+            }
+        }
+        
+        internal void RaiseOnViewChange(object sender, IPivotControlEvents_ViewChangeEvent e)
+        {
+            if ((this.ViewChange != null))
+            {
+                this.ViewChange(sender, e);
+            }
+        }
+        
+        internal void RaiseOnDataChange(object sender, IPivotControlEvents_DataChangeEvent e)
+        {
+            if ((this.DataChange != null))
+            {
+                this.DataChange(sender, e);
+            }
+        }
+        
+        internal void RaiseOnPivotTableChange(object sender, IPivotControlEvents_PivotTableChangeEvent e)
+        {
+            if ((this.PivotTableChange != null))
+            {
+                this.PivotTableChange(sender, e);
+            }
+        }
+        
+        internal void RaiseOnBeforeQuery(object sender, System.EventArgs e)
+        {
+            if ((this.BeforeQuery != null))
+            {
+                this.BeforeQuery(sender, e);
+            }
+        }
+        
+        internal void RaiseOnQuery(object sender, System.EventArgs e)
+        {
+            if ((this.Query != null))
+            {
+                this.Query(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnConnect(object sender, System.EventArgs e)
+        {
+            if ((this.OnConnect != null))
+            {
+                this.OnConnect(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDisconnect(object sender, System.EventArgs e)
+        {
+            if ((this.OnDisconnect != null))
+            {
+                this.OnDisconnect(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseDownEvent(object sender, IPivotControlEvents_MouseDownEvent e)
+        {
+            if ((this.MouseDownEvent != null))
+            {
+                this.MouseDownEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseMoveEvent(object sender, IPivotControlEvents_MouseMoveEvent e)
+        {
+            if ((this.MouseMoveEvent != null))
+            {
+                this.MouseMoveEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseUpEvent(object sender, IPivotControlEvents_MouseUpEvent e)
+        {
+            if ((this.MouseUpEvent != null))
+            {
+                this.MouseUpEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseWheelEvent(object sender, IPivotControlEvents_MouseWheelEvent e)
+        {
+            if ((this.MouseWheelEvent != null))
+            {
+                this.MouseWheelEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnClickEvent(object sender, System.EventArgs e)
+        {
+            if ((this.ClickEvent != null))
+            {
+                this.ClickEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnDblClick(object sender, System.EventArgs e)
+        {
+            if ((this.DblClick != null))
+            {
+                this.DblClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCommandEnabled(object sender, IPivotControlEvents_CommandEnabledEvent e)
+        {
+            if ((this.CommandEnabled != null))
+            {
+                this.CommandEnabled(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCommandChecked(object sender, IPivotControlEvents_CommandCheckedEvent e)
+        {
+            if ((this.CommandChecked != null))
+            {
+                this.CommandChecked(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCommandTipText(object sender, IPivotControlEvents_CommandTipTextEvent e)
+        {
+            if ((this.CommandTipText != null))
+            {
+                this.CommandTipText(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCommandBeforeExecute(object sender, IPivotControlEvents_CommandBeforeExecuteEvent e)
+        {
+            if ((this.CommandBeforeExecute != null))
+            {
+                this.CommandBeforeExecute(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCommandExecute(object sender, IPivotControlEvents_CommandExecuteEvent e)
+        {
+            if ((this.CommandExecute != null))
+            {
+                this.CommandExecute(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyDownEvent(object sender, IPivotControlEvents_KeyDownEvent e)
+        {
+            if ((this.KeyDownEvent != null))
+            {
+                this.KeyDownEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyUpEvent(object sender, IPivotControlEvents_KeyUpEvent e)
+        {
+            if ((this.KeyUpEvent != null))
+            {
+                this.KeyUpEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyPressEvent(object sender, IPivotControlEvents_KeyPressEvent e)
+        {
+            if ((this.KeyPressEvent != null))
+            {
+                this.KeyPressEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnBeforeKeyDown(object sender, IPivotControlEvents_BeforeKeyDownEvent e)
+        {
+            if ((this.BeforeKeyDown != null))
+            {
+                this.BeforeKeyDown(sender, e);
+            }
+        }
+        
+        internal void RaiseOnBeforeKeyUp(object sender, IPivotControlEvents_BeforeKeyUpEvent e)
+        {
+            if ((this.BeforeKeyUp != null))
+            {
+                this.BeforeKeyUp(sender, e);
+            }
+        }
+        
+        internal void RaiseOnBeforeKeyPress(object sender, IPivotControlEvents_BeforeKeyPressEvent e)
+        {
+            if ((this.BeforeKeyPress != null))
+            {
+                this.BeforeKeyPress(sender, e);
+            }
+        }
+        
+        internal void RaiseOnBeforeContextMenu(object sender, IPivotControlEvents_BeforeContextMenuEvent e)
+        {
+            if ((this.BeforeContextMenu != null))
+            {
+                this.BeforeContextMenu(sender, e);
+            }
+        }
+        
+        internal void RaiseOnStartEditEvent(object sender, IPivotControlEvents_StartEditEvent e)
+        {
+            if ((this.StartEditEvent != null))
+            {
+                this.StartEditEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnEndEditEvent(object sender, IPivotControlEvents_EndEditEvent e)
+        {
+            if ((this.EndEditEvent != null))
+            {
+                this.EndEditEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnBeforeScreenTip(object sender, IPivotControlEvents_BeforeScreenTipEvent e)
+        {
+            if ((this.BeforeScreenTip != null))
+            {
+                this.BeforeScreenTip(sender, e);
+            }
+        }
+    }
 }

@@ -9,7 +9,7 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_SelectionChangingEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_SelectionChangingEvent {
+    public partial class ISpreadsheetEventSink_SelectionChangingEvent {
         
         public object target;
         
@@ -22,7 +22,7 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_ViewChangeEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_ViewChangeEvent {
+    public partial class ISpreadsheetEventSink_ViewChangeEvent {
         
         public OWC10.spViewReasonEnum reason;
         
@@ -33,53 +33,9 @@ namespace AxOWC10
     
     /// <summary>
     /// 
-    ///             Summary of ISpreadsheetEventSink_MouseDownEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_MouseDownEvent {
-        
-        public int button;
-        
-        public int shift;
-        
-        public int x;
-        
-        public int y;
-        
-        public ISpreadsheetEventSink_MouseDownEvent(int button, int shift, int x, int y) {
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
-    }
-    
-    /// <summary>
-    /// 
-    ///             Summary of ISpreadsheetEventSink_MouseUpEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_MouseUpEvent {
-        
-        public int button;
-        
-        public int shift;
-        
-        public int x;
-        
-        public int y;
-        
-        public ISpreadsheetEventSink_MouseUpEvent(int button, int shift, int x, int y) {
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
-    }
-    
-    /// <summary>
-    /// 
     ///             Summary of ISpreadsheetEventSink_MouseOverEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_MouseOverEvent {
+    public partial class ISpreadsheetEventSink_MouseOverEvent {
         
         public ISpreadsheetEventSink_MouseOverEvent() {
         }
@@ -89,7 +45,7 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_MouseOutEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_MouseOutEvent {
+    public partial class ISpreadsheetEventSink_MouseOutEvent {
         
         public ISpreadsheetEventSink_MouseOutEvent() {
         }
@@ -99,13 +55,9 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_CommandEnabledEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_CommandEnabledEvent {
-        
-        public object command;
+    public partial class ISpreadsheetEventSink_CommandEnabledEvent {
         
         public OWC10.spOpenStateEnum openState;
-        
-        public OWC10.ByRef enabled;
         
         public ISpreadsheetEventSink_CommandEnabledEvent(object command, OWC10.spOpenStateEnum openState, OWC10.ByRef enabled) {
             this.command = command;
@@ -118,13 +70,9 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_CommandCheckedEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_CommandCheckedEvent {
-        
-        public object command;
+    public partial class ISpreadsheetEventSink_CommandCheckedEvent {
         
         public OWC10.spOpenStateEnum openState;
-        
-        public OWC10.ByRef @checked;
         
         public ISpreadsheetEventSink_CommandCheckedEvent(object command, OWC10.spOpenStateEnum openState, OWC10.ByRef @checked) {
             this.command = command;
@@ -135,31 +83,11 @@ namespace AxOWC10
     
     /// <summary>
     /// 
-    ///             Summary of ISpreadsheetEventSink_CommandTipTextEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_CommandTipTextEvent {
-        
-        public object command;
-        
-        public OWC10.ByRef caption;
-        
-        public ISpreadsheetEventSink_CommandTipTextEvent(object command, OWC10.ByRef caption) {
-            this.command = command;
-            this.caption = caption;
-        }
-    }
-    
-    /// <summary>
-    /// 
     ///             Summary of ISpreadsheetEventSink_CommandBeforeExecuteEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_CommandBeforeExecuteEvent {
-        
-        public object command;
+    public partial class ISpreadsheetEventSink_CommandBeforeExecuteEvent {
         
         public OWC10.spOpenStateEnum openState;
-        
-        public OWC10.ByRef cancel;
         
         public ISpreadsheetEventSink_CommandBeforeExecuteEvent(object command, OWC10.spOpenStateEnum openState, OWC10.ByRef cancel) {
             this.command = command;
@@ -172,13 +100,9 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_CommandExecuteEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_CommandExecuteEvent {
-        
-        public object command;
+    public partial class ISpreadsheetEventSink_CommandExecuteEvent {
         
         public OWC10.spOpenStateEnum openState;
-        
-        public bool succeeded;
         
         public ISpreadsheetEventSink_CommandExecuteEvent(object command, OWC10.spOpenStateEnum openState, bool succeeded) {
             this.command = command;
@@ -189,136 +113,13 @@ namespace AxOWC10
     
     /// <summary>
     /// 
-    ///             Summary of ISpreadsheetEventSink_KeyDownEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_KeyDownEvent {
-        
-        public int keyCode;
-        
-        public int shift;
-        
-        public ISpreadsheetEventSink_KeyDownEvent(int keyCode, int shift) {
-            this.keyCode = keyCode;
-            this.shift = shift;
-        }
-    }
-    
-    /// <summary>
-    /// 
-    ///             Summary of ISpreadsheetEventSink_KeyUpEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_KeyUpEvent {
-        
-        public int keyCode;
-        
-        public int shift;
-        
-        public ISpreadsheetEventSink_KeyUpEvent(int keyCode, int shift) {
-            this.keyCode = keyCode;
-            this.shift = shift;
-        }
-    }
-    
-    /// <summary>
-    /// 
-    ///             Summary of ISpreadsheetEventSink_KeyPressEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_KeyPressEvent {
-        
-        public int keyAscii;
-        
-        public ISpreadsheetEventSink_KeyPressEvent(int keyAscii) {
-            this.keyAscii = keyAscii;
-        }
-    }
-    
-    /// <summary>
-    /// 
-    ///             Summary of ISpreadsheetEventSink_BeforeKeyDownEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_BeforeKeyDownEvent {
-        
-        public int keyCode;
-        
-        public int shift;
-        
-        public OWC10.ByRef cancel;
-        
-        public ISpreadsheetEventSink_BeforeKeyDownEvent(int keyCode, int shift, OWC10.ByRef cancel) {
-            this.keyCode = keyCode;
-            this.shift = shift;
-            this.cancel = cancel;
-        }
-    }
-    
-    /// <summary>
-    /// 
-    ///             Summary of ISpreadsheetEventSink_BeforeKeyUpEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_BeforeKeyUpEvent {
-        
-        public int keyCode;
-        
-        public int shift;
-        
-        public OWC10.ByRef cancel;
-        
-        public ISpreadsheetEventSink_BeforeKeyUpEvent(int keyCode, int shift, OWC10.ByRef cancel) {
-            this.keyCode = keyCode;
-            this.shift = shift;
-            this.cancel = cancel;
-        }
-    }
-    
-    /// <summary>
-    /// 
-    ///             Summary of ISpreadsheetEventSink_BeforeKeyPressEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_BeforeKeyPressEvent {
-        
-        public int keyAscii;
-        
-        public OWC10.ByRef cancel;
-        
-        public ISpreadsheetEventSink_BeforeKeyPressEvent(int keyAscii, OWC10.ByRef cancel) {
-            this.keyAscii = keyAscii;
-            this.cancel = cancel;
-        }
-    }
-    
-    /// <summary>
-    /// 
-    ///             Summary of ISpreadsheetEventSink_BeforeContextMenuEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_BeforeContextMenuEvent {
-        
-        public int x;
-        
-        public int y;
-        
-        public OWC10.ByRef menu;
-        
-        public OWC10.ByRef cancel;
-        
-        public ISpreadsheetEventSink_BeforeContextMenuEvent(int x, int y, OWC10.ByRef menu, OWC10.ByRef cancel) {
-            this.x = x;
-            this.y = y;
-            this.menu = menu;
-            this.cancel = cancel;
-        }
-    }
-    
-    /// <summary>
-    /// 
     ///             Summary of ISpreadsheetEventSink_StartEditEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_StartEditEvent {
+    public partial class ISpreadsheetEventSink_StartEditEvent {
         
         public object spRange;
         
         public OWC10.spArrowsModeEnum arrowMode;
-        
-        public OWC10.ByRef cancel;
         
         public ISpreadsheetEventSink_StartEditEvent(object spRange, OWC10.spArrowsModeEnum arrowMode, OWC10.ByRef cancel) {
             this.spRange = spRange;
@@ -331,13 +132,9 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_EndEditEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_EndEditEvent {
+    public partial class ISpreadsheetEventSink_EndEditEvent {
         
         public object spRange;
-        
-        public bool accept;
-        
-        public OWC10.ByRef cancel;
         
         public ISpreadsheetEventSink_EndEditEvent(object spRange, bool accept, OWC10.ByRef cancel) {
             this.spRange = spRange;
@@ -348,30 +145,12 @@ namespace AxOWC10
     
     /// <summary>
     /// 
-    ///             Summary of ISpreadsheetEventSink_MouseWheelEvent.
-    /// </summary>
-    public class ISpreadsheetEventSink_MouseWheelEvent {
-        
-        public bool page;
-        
-        public int count;
-        
-        public ISpreadsheetEventSink_MouseWheelEvent(bool page, int count) {
-            this.page = page;
-            this.count = count;
-        }
-    }
-    
-    /// <summary>
-    /// 
     ///             Summary of ISpreadsheetEventSink_SheetActivateEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_SheetActivateEvent {
-        
-        public object sh;
+    public partial class ISpreadsheetEventSink_SheetActivateEvent {
         
         public ISpreadsheetEventSink_SheetActivateEvent(object sh) {
-            this.sh = sh;
+            this.sh = (OWC10.Worksheet)sh;
         }
     }
     
@@ -379,12 +158,10 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_SheetDeactivateEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_SheetDeactivateEvent {
-        
-        public object sh;
+    public partial class ISpreadsheetEventSink_SheetDeactivateEvent {
         
         public ISpreadsheetEventSink_SheetDeactivateEvent(object sh) {
-            this.sh = sh;
+            this.sh = (OWC10.Worksheet)sh;
         }
     }
     
@@ -392,12 +169,10 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_SheetCalculateEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_SheetCalculateEvent {
-        
-        public object sh;
+    public partial class ISpreadsheetEventSink_SheetCalculateEvent {
         
         public ISpreadsheetEventSink_SheetCalculateEvent(object sh) {
-            this.sh = sh;
+            this.sh = (OWC10.Worksheet)sh;
         }
     }
     
@@ -405,15 +180,11 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_SheetChangeEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_SheetChangeEvent {
-        
-        public object sh;
-        
-        public object target;
+    public partial class ISpreadsheetEventSink_SheetChangeEvent {
         
         public ISpreadsheetEventSink_SheetChangeEvent(object sh, object target) {
-            this.sh = sh;
-            this.target = target;
+            this.sh = (OWC10.Worksheet)sh;
+            this.target = (OWC10.Range)target;
         }
     }
     
@@ -421,15 +192,11 @@ namespace AxOWC10
     /// 
     ///             Summary of ISpreadsheetEventSink_SheetFollowHyperlinkEvent.
     /// </summary>
-    public class ISpreadsheetEventSink_SheetFollowHyperlinkEvent {
-        
-        public object sh;
-        
-        public object target;
+    public partial class ISpreadsheetEventSink_SheetFollowHyperlinkEvent {
         
         public ISpreadsheetEventSink_SheetFollowHyperlinkEvent(object sh, object target) {
-            this.sh = sh;
-            this.target = target;
+            this.sh = (OWC10.Worksheet)sh;
+            this.target = (OWC10.Hyperlink)target;
         }
     }
     

@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event CommandBeforeExecute
 	///</summary>
-	public class ISpreadsheetEventSink_CommandBeforeExecuteEvent
+	public partial class ISpreadsheetEventSink_CommandBeforeExecuteEvent
 	{
 		/// <summary>
 		/// Value for .Net event CommandBeforeExecute argument: command

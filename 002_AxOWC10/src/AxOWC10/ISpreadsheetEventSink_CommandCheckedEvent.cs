@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event CommandChecked
 	///</summary>
-	public class ISpreadsheetEventSink_CommandCheckedEvent
+	public partial class ISpreadsheetEventSink_CommandCheckedEvent
 	{
 		/// <summary>
 		/// Value for .Net event CommandChecked argument: command

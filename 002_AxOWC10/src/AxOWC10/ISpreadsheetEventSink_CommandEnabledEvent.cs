@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event CommandEnabled
 	///</summary>
-	public class ISpreadsheetEventSink_CommandEnabledEvent
+	public partial class ISpreadsheetEventSink_CommandEnabledEvent
 	{
 		/// <summary>
 		/// Value for .Net event CommandEnabled argument: command

@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event CommandExecute
 	///</summary>
-	public class ISpreadsheetEventSink_CommandExecuteEvent
+	public partial class ISpreadsheetEventSink_CommandExecuteEvent
 	{
 		/// <summary>
 		/// Value for .Net event CommandExecute argument: command

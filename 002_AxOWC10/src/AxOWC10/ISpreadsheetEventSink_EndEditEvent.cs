@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event EndEdit
 	///</summary>
-	public class ISpreadsheetEventSink_EndEditEvent
+	public partial class ISpreadsheetEventSink_EndEditEvent
 	{
 		/// <summary>
 		/// Value for .Net event EndEdit argument: accept

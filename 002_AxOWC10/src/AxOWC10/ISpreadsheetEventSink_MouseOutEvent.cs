@@ -5,7 +5,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event MouseOut
 	///</summary>
-	public class ISpreadsheetEventSink_MouseOutEvent
+	public partial class ISpreadsheetEventSink_MouseOutEvent
 	{
 		/// <summary>
 		/// Value for .Net event MouseOut argument: button

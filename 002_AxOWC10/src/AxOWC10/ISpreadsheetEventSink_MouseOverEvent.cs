@@ -5,7 +5,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event MouseOver
 	///</summary>
-	public class ISpreadsheetEventSink_MouseOverEvent
+	public partial class ISpreadsheetEventSink_MouseOverEvent
 	{
 		/// <summary>
 		/// Value for .Net event MouseOver argument: button

@@ -5,7 +5,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event SelectionChanging
 	///</summary>
-	public class ISpreadsheetEventSink_SelectionChangingEvent
+	public partial class ISpreadsheetEventSink_SelectionChangingEvent
 	{
 		/// <summary>
 		/// Value for .Net event SelectionChanging argument: range

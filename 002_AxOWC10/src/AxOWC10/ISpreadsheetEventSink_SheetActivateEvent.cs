@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event SheetActivate
 	///</summary>
-	public class ISpreadsheetEventSink_SheetActivateEvent
+	public partial class ISpreadsheetEventSink_SheetActivateEvent
 	{
 		/// <summary>
 		/// Value for .Net event SheetActivate argument: sh

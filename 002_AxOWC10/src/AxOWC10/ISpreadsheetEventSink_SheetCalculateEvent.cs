@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event SheetCalculate
 	///</summary>
-	public class ISpreadsheetEventSink_SheetCalculateEvent
+	public partial class ISpreadsheetEventSink_SheetCalculateEvent
 	{
 		/// <summary>
 		/// Value for .Net event SheetCalculate argument: sh

@@ -5,7 +5,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event SheetChange
 	///</summary>
-	public class ISpreadsheetEventSink_SheetChangeEvent
+	public partial class ISpreadsheetEventSink_SheetChangeEvent
 	{
 		/// <summary>
 		/// Value for .Net event SheetChange argument: sh

@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event SheetDeactivate
 	///</summary>
-	public class ISpreadsheetEventSink_SheetDeactivateEvent
+	public partial class ISpreadsheetEventSink_SheetDeactivateEvent
 	{
 		/// <summary>
 		/// Value for .Net event SheetDeactivate argument: sh

@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event SheetFollowHyperlink
 	///</summary>
-	public class ISpreadsheetEventSink_SheetFollowHyperlinkEvent
+	public partial class ISpreadsheetEventSink_SheetFollowHyperlinkEvent
 	{
 		/// <summary>
 		/// Value for .Net event SheetFollowHyperlink argument: sh

@@ -3,7 +3,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event StartEdit
 	///</summary>
-	public class ISpreadsheetEventSink_StartEditEvent
+	public partial class ISpreadsheetEventSink_StartEditEvent
 	{
 		/// <summary>
 		/// Value for .Net event StartEdit argument: selection

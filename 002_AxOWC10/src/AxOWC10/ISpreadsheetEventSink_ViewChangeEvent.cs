@@ -5,7 +5,7 @@ namespace AxOWC10
 	/// <summary>
 	/// Named class for Scalar .Net event ViewChange
 	///</summary>
-	public class ISpreadsheetEventSink_ViewChangeEvent
+	public partial class ISpreadsheetEventSink_ViewChangeEvent
 	{
 		/// <summary>
 		/// Value for .Net event ViewChange argument: target

@@ -20,6 +20,12 @@ namespace AxOWC10
             this.button = button;
             this.buttonEnabled = buttonEnabled;
         }
+        
+        public OWC10.NavButtonEnum navButton;
+        
+        public _NavigationEvent_ButtonClickEvent(OWC10.NavButtonEnum navButton) {
+            this.navButton = navButton;
+        }
     }
     
     public delegate void _NavigationEvent_ButtonClickEventHandler(object sender, _NavigationEvent_ButtonClickEvent e);

@@ -122,6 +122,213 @@ namespace OWC10 {
         Range get_Range(
                     [MarshalAs(UnmanagedType.Struct)] [In()] object Cell1, 
                     [MarshalAs(UnmanagedType.Struct)] [In()] [Optional()] object Cell2);
+        
+        [DispId(1101)]
+        Range ActiveCell { get; }
+        
+        [DispId(1102)]
+        Worksheet ActiveSheet { get; }
+        
+        [DispId(1103)]
+        Window ActiveWindow { get; }
+        
+        [DispId(1104)]
+        Workbook ActiveWorkbook { get; }
+        
+        [DispId(1008)]
+        bool AllowPropertyToolbox { get; set; }
+        
+        [DispId(1105)]
+        Spreadsheet Application { get; }
+        
+        [DispId(1009)]
+        bool AutoFit { get; set; }
+        
+        [DispId(1106)]
+        int Build { get; }
+        
+        [DispId(1107)]
+        string BuildNumber { get; }
+        
+        [DispId(1025)]
+        XlCalculation Calculation { get; set; }
+        
+        [DispId(1108)]
+        int CalculationVersion { get; }
+        
+        [DispId(1109)]
+        bool CanUndo { get; }
+        
+        [DispId(0)]
+        string Caption { get; set; }
+        
+        [DispId(1110)]
+        Range Cells { get; }
+        
+        [DispId(1111)]
+        Range Columns { get; }
+        
+        [DispId(1112)]
+        OCCommands Commands { get; }
+        
+        [DispId(1113)]
+        object Constants { get; }
+        
+        [DispId(1002)]
+        string CSVData { get; set; }
+        
+        [DispId(1003)]
+        string CSVURL { get; set; }
+        
+        [DispId(1114)]
+        string DataMember { get; set; }
+        
+        [DispId(1115)]
+        msdatasrc.DataSource DataSource { set; }
+        
+        [DispId(1001)]
+        string DataType { get; set; }
+        
+        [DispId(1116)]
+        bool DesignMode { get; }
+        
+        [DispId(1117)]
+        bool Dirty { get; set; }
+        
+        [DispId(1118)]
+        bool DisplayBranding { get; set; }
+        
+        [DispId(1013)]
+        bool DisplayColumnHeadings { get; set; }
+        
+        [DispId(1119)]
+        bool DisplayDesignTimeUI { get; set; }
+        
+        [DispId(1015)]
+        bool DisplayGridlines { get; set; }
+        
+        [DispId(1017)]
+        bool DisplayHorizontalScrollBar { get; set; }
+        
+        [DispId(1018)]
+        bool DisplayOfficeLogo { get; set; }
+        
+        [DispId(4002)]
+        bool DisplayPropertyToolbox { get; set; }
+        
+        [DispId(1019)]
+        bool DisplayRowHeadings { get; set; }
+        
+        [DispId(1022)]
+        bool DisplayTitleBar { get; set; }
+        
+        [DispId(1023)]
+        bool DisplayToolbar { get; set; }
+        
+        [DispId(1021)]
+        bool DisplayVerticalScrollBar { get; set; }
+        
+        [DispId(1024)]
+        bool DisplayWorkbookTabs { get; set; }
+        
+        [DispId(1026)]
+        bool EnableEvents { get; set; }
+        
+        [DispId(1029)]
+        bool EnableUndo { get; set; }
+        
+        [DispId(1004)]
+        string HTMLData { get; set; }
+        
+        [DispId(1005)]
+        string HTMLURL { get; set; }
+        
+        [DispId(1033)]
+        uint InstanceID { get; }
+        
+        [DispId(1121)]
+        OWCLanguageSettings LanguageSettings { get; }
+        
+        [DispId(1036)]
+        object MaxHeight { get; set; }
+        
+        [DispId(1038)]
+        object MaxWidth { get; set; }
+        
+        [DispId(1122)]
+        int MajorVersion { get; }
+        
+        [DispId(1123)]
+        string MinorVersion { get; }
+        
+        [DispId(1039)]
+        bool MoveAfterReturn { get; set; }
+        
+        [DispId(1040)]
+        XlDirection MoveAfterReturnDirection { get; set; }
+        
+        [DispId(1124)]
+        string Name { get; }
+        
+        [DispId(1125)]
+        Names Names { get; }
+        
+        [DispId(1127)]
+        string RevisionNumber { get; }
+        
+        [DispId(1042)]
+        bool RightToLeft { get; set; }
+        
+        [DispId(1128)]
+        Range Rows { get; }
+        
+        [DispId(1044)]
+        bool ScreenUpdating { get; set; }
+        
+        [DispId(1045)]
+        Range Selection { get; }
+        
+        [DispId(1129)]
+        Sheets Sheets { get; }
+        
+        [DispId(1130)]
+        TitleBar TitleBar { get; }
+        
+        [DispId(1131)]
+        mscomctl.Toolbar Toolbar { get; }
+        
+        [DispId(1132)]
+        string Value { get; }
+        
+        [DispId(1133)]
+        string Version { get; }
+        
+        [DispId(1048)]
+        string ViewableRange { get; set; }
+        
+        [DispId(1134)]
+        bool ViewOnlyMode { get; }
+        
+        [DispId(1135)]
+        Windows Windows { get; }
+        
+        [DispId(1136)]
+        Workbooks Workbooks { get; }
+        
+        [DispId(1137)]
+        Worksheets Worksheets { get; }
+        
+        [DispId(1006)]
+        string XMLData { get; set; }
+        
+        [DispId(1007)]
+        string XMLURL { get; set; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName()]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_International(
+                    [MarshalAs(UnmanagedType.Struct)] [In()] object Index);
     }
 
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
