@@ -326,5 +326,185 @@ namespace OWC10 {
         [DispId(1610743916)]
         [TypeLibFunc(((short)(1)))]
         void OkToBindToControlByName();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        object Support([In()] [MarshalAs(UnmanagedType.Struct)] object Object, [In()] int ID, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Argument);
+        
+        [DispId(1610743808)]
+        PivotView ActiveView { get; }
+
+        [DispId(6031)]
+        object Selection { get; set; }
+
+        [DispId(6000)]
+        string DataMember { get; set; }
+
+        [DispId(6048)]
+        PivotData ActiveData { get; }
+
+        [DispId(1610743814)]
+        string Version { get; }
+
+        [DispId(1610743815)]
+        bool HasDetails { get; }
+
+        [DispId(6008)]
+        bool DisplayToolbar { get; set; }
+
+        [DispId(6009)]
+        bool AllowGrouping { get; set; }
+
+        [DispId(6010)]
+        bool AllowFiltering { get; set; }
+
+        [DispId(6011)]
+        bool AllowDetails { get; set; }
+
+        [DispId(6012)]
+        bool AllowPropertyToolbox { get; set; }
+
+        [DispId(6027)]
+        bool AllowCustomOrdering { get; set; }
+
+        [DispId(6013)]
+        bool AutoFit { get; set; }
+
+        [DispId(6037)]
+        msdatasrc.DataSource DataSource { set; }
+
+        [DispId(6014)]
+        object BackColor { get; set; }
+
+        [DispId(6015)]
+        bool DisplayExpandIndicator { get; set; }
+
+        [DispId(6016)]
+        bool RightToLeft { get; set; }
+
+        [DispId(6017)]
+        int MaxWidth { get; set; }
+
+        [DispId(6018)]
+        int MaxHeight { get; set; }
+
+        [DispId(1610743844)]
+        int Width { get; set; }
+
+        [DispId(1610743846)]
+        int Height { get; set; }
+
+        [DispId(6002)]
+        string XMLData { get; set; }
+
+        [DispId(4002)]
+        bool DisplayPropertyToolbox { get; set; }
+
+        [DispId(4001)]
+        bool DisplayFieldList { get; set; }
+
+        [DispId(1610743855)]
+        object Constants { get; }
+
+        [DispId(1610743856)]
+        int MajorVersion { get; }
+
+        [DispId(1610743857)]
+        string MinorVersion { get; }
+
+        [DispId(1610743858)]
+        string BuildNumber { get; }
+
+        [DispId(6038)]
+        string ConnectionString { get; set; }
+
+        [DispId(6036)]
+        string CommandText { get; set; }
+
+        [DispId(1610743864)]
+        ProviderType ProviderType { get; }
+
+        [DispId(1610743865)]
+        object Parent { get; }
+
+        [DispId(1610743866)]
+        PivotTableMemberExpandEnum MemberExpand { get; set; }
+
+        [DispId(1610743869)]
+        ADODB.Connection Connection { get; set; }
+
+        [DispId(1610743872)]
+        string RevisionNumber { get; }
+
+        [DispId(6025)]
+        bool DisplayAlerts { get; set; }
+
+        [DispId(1610743875)]
+        object DataMemberStrings { get; }
+
+        [DispId(1610743876)]
+        PivotClassFactory ClassFactory { get; set; }
+
+        [DispId(1610743878)]
+        int Left { get; }
+
+        [DispId(1610743879)]
+        int Top { get; }
+
+        [DispId(1610743880)]
+        int Hwnd { get; }
+
+        [DispId(1610743883)]
+        object ActiveObject { get; set; }
+
+        [DispId(1610743885)]
+        OCCommands Commands { get; }
+
+        [DispId(1610743888)]
+        bool UserMode { get; }
+
+        [DispId(6040)]
+        string DataMemberCaption { get; set; }
+
+        [DispId(1610743892)]
+        object DataSourceEx { get; set; }
+
+        [DispId(6047)]
+        bool IsDirty { get; set; }
+
+        [DispId(6041)]
+        string CubeProvider { get; set; }
+
+        [DispId(1610743901)]
+        string SelectionType { get; }
+
+        [DispId(6042)]
+        bool DisplayScreenTips { get; set; }
+
+        [DispId(1610743904)]
+        bool ViewOnlyMode { get; }
+
+        [DispId(6050)]
+        bool DisplayDesignTimeUI { get; set; }
+
+        [DispId(1610743907)]
+        mscomctl.Toolbar Toolbar { get; }
+
+        [DispId(1610743908)]
+        PivotEditModeEnum EditMode { get; }
+
+        [DispId(1610743909)]
+        string HTMLData { get; }
+
+        [DispId(1610743910)]
+        string DataSourceName { get; set; }
+
+        [DispId(1610743912)]
+        bool DisplayBranding { get; set; }
+
+        [DispId(1610743914)]
+        bool DisplayOfficeLogo { get; set; }
+
+        [DispId(1610743917)]
+        bool AsyncOLAP { get; set; }
     }
 }

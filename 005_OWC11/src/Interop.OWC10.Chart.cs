@@ -45,4 +45,8 @@ namespace OWC10
     public interface ChMarker
     {
     }
+
+    public interface ChSelectionCollection
+    {
+    }
 }

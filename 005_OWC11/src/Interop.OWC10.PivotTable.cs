@@ -136,6 +136,10 @@ namespace OWC10
     {
     }
 
+    public enum PivotTableMemberExpandEnum
+    {
+    }
+
     public enum PivotTableReasonEnum
     {
     }

@@ -5,7 +5,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using Microsoft.Office.Interop.Owc11;
+    using OWC10;
     
     
     /// <summary>
@@ -16,7 +16,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
     public class AxPivotTable : AxHost
     {
         
-        private Microsoft.Office.Interop.Owc11.IPivotControl ocx;
+        private OWC10.IPivotControl ocx;
         
         private AxPivotTableEventMulticaster eventMulticaster;
         
@@ -91,7 +91,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
         [DispId(1610743808)]
         [BrowsableAttribute(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public virtual Microsoft.Office.Interop.Owc11.PivotView ActiveView
+        public virtual OWC10.PivotView ActiveView
         {
             get
             {
@@ -151,7 +151,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(6048)]
         [BrowsableAttribute(false)]
-        public virtual Microsoft.Office.Interop.Owc11.PivotData ActiveData
+        public virtual OWC10.PivotData ActiveData
         {
             get
             {
@@ -702,7 +702,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(1610743864)]
-        public virtual Microsoft.Office.Interop.Owc11.ProviderType ProviderType
+        public virtual OWC10.ProviderType ProviderType
         {
             get
             {
@@ -731,7 +731,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
         [BrowsableAttribute(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(1610743866)]
-        public virtual Microsoft.Office.Interop.Owc11.PivotTableMemberExpandEnum MemberExpand
+        public virtual OWC10.PivotTableMemberExpandEnum MemberExpand
         {
             get
             {
@@ -829,7 +829,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
         [BrowsableAttribute(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(1610743876)]
-        public virtual Microsoft.Office.Interop.Owc11.PivotClassFactory ClassFactory
+        public virtual OWC10.PivotClassFactory ClassFactory
         {
             get
             {
@@ -918,7 +918,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [BrowsableAttribute(false)]
         [DispId(1610743885)]
-        public virtual Microsoft.Office.Interop.Owc11.OCCommands Commands
+        public virtual OWC10.OCCommands Commands
         {
             get
             {
@@ -1124,7 +1124,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [DispId(1610743908)]
-        public virtual Microsoft.Office.Interop.Owc11.PivotEditModeEnum CtlEditMode
+        public virtual OWC10.PivotEditModeEnum CtlEditMode
         {
             get
             {
@@ -1654,7 +1654,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
             }
             object[] paramsArray = new object[1];
             object[] temp0 = paramsArray;
-            Type targetType = typeof(Microsoft.Office.Interop.Owc11.IPivotControl);
+            Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("Copy");
             methInfo.Invoke(this.ocx, temp0);
         }
@@ -1668,7 +1668,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
             this.ocx.Copy(selection);
         }
         
-        public virtual void DoDragDrop(Microsoft.Office.Interop.Owc11.DropSource source, object dragItem, Microsoft.Office.Interop.Owc11.DropTarget target, int dwLegalEffect)
+        public virtual void DoDragDrop(OWC10.DropSource source, object dragItem, OWC10.DropTarget target, int dwLegalEffect)
         {
             if ((this.ocx == null))
             {
@@ -1683,10 +1683,10 @@ namespace AxMicrosoft.Office.Interop.Owc11
             {
                 throw new AxHost.InvalidActiveXStateException("Select", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.Select(selection, activeObject, default(Microsoft.Office.Interop.Owc11.PivotScrollTypeEnum), true, true);
+            this.ocx.Select(selection, activeObject, default(OWC10.PivotScrollTypeEnum), true, true);
         }
         
-        public virtual void Select(object selection, object activeObject, Microsoft.Office.Interop.Owc11.PivotScrollTypeEnum scrollType, bool update, bool notify)
+        public virtual void Select(object selection, object activeObject, OWC10.PivotScrollTypeEnum scrollType, bool update, bool notify)
         {
             if ((this.ocx == null))
             {
@@ -1730,15 +1730,15 @@ namespace AxMicrosoft.Office.Interop.Owc11
             }
             object[] paramsArray = new object[3];
             paramsArray[0] = System.Reflection.Missing.Value;
-            paramsArray[1] = default(Microsoft.Office.Interop.Owc11.PivotArrowModeEnum);
-            paramsArray[2] = default(Microsoft.Office.Interop.Owc11.PivotCaretPositionEnum);
+            paramsArray[1] = default(OWC10.PivotArrowModeEnum);
+            paramsArray[2] = default(OWC10.PivotCaretPositionEnum);
             object[] temp0 = paramsArray;
-            Type targetType = typeof(Microsoft.Office.Interop.Owc11.IPivotControl);
+            Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("StartEdit");
             methInfo.Invoke(this.ocx, temp0);
         }
         
-        public virtual void StartEdit(object initialValue, Microsoft.Office.Interop.Owc11.PivotArrowModeEnum arrowMode, Microsoft.Office.Interop.Owc11.PivotCaretPositionEnum caretPosition)
+        public virtual void StartEdit(object initialValue, OWC10.PivotArrowModeEnum arrowMode, OWC10.PivotCaretPositionEnum caretPosition)
         {
             if ((this.ocx == null))
             {
@@ -1794,7 +1794,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
             paramsArray[1] = id;
             paramsArray[2] = System.Reflection.Missing.Value;
             object[] temp0 = paramsArray;
-            Type targetType = typeof(Microsoft.Office.Interop.Owc11.IPivotControl);
+            Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("Support");
             object retVal = ((object)(methInfo.Invoke(this.ocx, temp0)));
             return retVal;
@@ -1818,14 +1818,14 @@ namespace AxMicrosoft.Office.Interop.Owc11
             }
             object[] paramsArray = new object[2];
             paramsArray[0] = "";
-            paramsArray[1] = Microsoft.Office.Interop.Owc11.PivotExportActionEnum.plExportActionOpenInExcel;
+            paramsArray[1] = OWC10.PivotExportActionEnum.plExportActionOpenInExcel;
             object[] temp0 = paramsArray;
-            Type targetType = typeof(Microsoft.Office.Interop.Owc11.IPivotControl);
+            Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("Export");
             methInfo.Invoke(this.ocx, temp0);
         }
         
-        public virtual void Export(string filename, Microsoft.Office.Interop.Owc11.PivotExportActionEnum action)
+        public virtual void Export(string filename, OWC10.PivotExportActionEnum action)
         {
             if ((this.ocx == null))
             {
@@ -1855,7 +1855,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
             paramsArray[2] = ((int)(1024));
             paramsArray[3] = ((int)(1024));
             object[] temp0 = paramsArray;
-            Type targetType = typeof(Microsoft.Office.Interop.Owc11.IPivotControl);
+            Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("ExportPicture");
             methInfo.Invoke(this.ocx, temp0);
         }
@@ -1883,7 +1883,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
             try
             {
                 this.eventMulticaster = new AxPivotTableEventMulticaster(this);
-                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(Microsoft.Office.Interop.Owc11.IPivotControlEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(OWC10.IPivotControlEvents));
             }
             catch (System.Exception )
             {
@@ -1905,7 +1905,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
         {
             try
             {
-                this.ocx = ((Microsoft.Office.Interop.Owc11.IPivotControl)(this.GetOcx()));
+                this.ocx = ((OWC10.IPivotControl)(this.GetOcx()));
             }
             catch (System.Exception )
             {

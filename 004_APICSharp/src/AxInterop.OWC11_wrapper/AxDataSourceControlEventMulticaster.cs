@@ -1,6 +1,6 @@
 namespace AxMicrosoft.Office.Interop.Owc11
 {
-    using Microsoft.Office.Interop.Owc11;
+    using OWC10;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
     

@@ -367,6 +367,209 @@ namespace OWC10
         [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.InteropServices.DispId(0x6002007b)]
         public virtual extern void OkToBindToControlByName();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern object get_International([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        #endregion
+
+        #region Member properties
+        [global::System.Runtime.InteropServices.DispId(5000)]
+        public virtual extern global::OWC10.ChartChartLayoutEnum ChartLayout { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5001)]
+        public virtual extern int ChartWrapCount { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5016)]
+        public virtual extern bool EnableEvents { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5002)]
+        public virtual extern bool HasChartSpaceLegend { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5026)]
+        public virtual extern int MajorVersion { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5027)]
+        public virtual extern string MinorVersion { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5028)]
+        public virtual extern string BuildNumber { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5003)]
+        public virtual extern bool ScreenUpdating { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5004)]
+        public virtual extern global::OWC10.ChBorder Border { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5005)]
+        public virtual extern global::OWC10.ChCharts Charts { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5020)]
+        public virtual extern global::msdatasrc.DataSource DataSource { set; }
+
+        [global::System.Runtime.InteropServices.DispId(5021)]
+        public virtual extern string DataMember { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5023)]
+        public virtual extern global::OWC10.ChartDataSourceTypeEnum DataSourceType { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5017)]
+        public virtual extern bool HasChartSpaceTitle { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5007)]
+        public virtual extern global::OWC10.ChInterior Interior { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5008)]
+        public virtual extern global::OWC10.ChLegend ChartSpaceLegend { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5029)]
+        public virtual extern object Selection { get; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743834)]
+        public virtual extern global::OWC10.ChSelectionCollection SelectionCollection { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5030)]
+        public virtual extern global::OWC10.ChartSelectionsEnum SelectionType { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5031)]
+        public virtual extern global::OWC10.ChartSelectionMarksEnum HasSelectionMarks { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(4002)]
+        public virtual extern bool DisplayPropertyToolbox { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5009)]
+        public virtual extern global::OWC10.ChTitle ChartSpaceTitle { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5010)]
+        public virtual extern string Version { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5022)]
+        public virtual extern string XMLData { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743844)]
+        public virtual extern object Constants { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5033)]
+        public virtual extern bool CanUndo { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5068)]
+        public virtual extern bool AllowLayoutEvents { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5069)]
+        public virtual extern bool AllowRenderEvents { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5070)]
+        public virtual extern bool AllowPointRenderEvents { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5040)]
+        public virtual extern bool Enabled { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5042)]
+        public virtual extern string RevisionNumber { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5043)]
+        public virtual extern double PrintQuality3D { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5062)]
+        public virtual extern bool DisplayScreenTips { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5052)]
+        public virtual extern string ConnectionString { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5045)]
+        public virtual extern string CommandText { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5046)]
+        public virtual extern object InternalPivotTable { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5048)]
+        public virtual extern bool HasSeriesByRows { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5049)]
+        public virtual extern global::OWC10.ChartPlotAggregatesEnum PlotAllAggregates { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5050)]
+        public virtual extern bool HasMultipleCharts { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(4001)]
+        public virtual extern bool DisplayFieldList { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5044)]
+        public virtual extern bool HasPassiveAlerts { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5055)]
+        public virtual extern string DataSourceName { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5056)]
+        public virtual extern bool DisplayFieldButtons { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5057)]
+        public virtual extern object SelectionList { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5058)]
+        public virtual extern bool HasPlotDetails { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5061)]
+        public virtual extern bool AllowScreenTipEvents { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5064)]
+        public virtual extern global::OWC10.OCCommands Commands { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5065)]
+        public virtual extern bool AllowPropertyToolbox { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5066)]
+        public virtual extern bool AllowGrouping { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5067)]
+        public virtual extern bool AllowFiltering { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743904)]
+        public virtual extern int Top { get; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743905)]
+        public virtual extern int Left { get; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743906)]
+        public virtual extern int Bottom { get; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743907)]
+        public virtual extern int Right { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5071)]
+        public virtual extern bool HasUnifiedScales { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5072)]
+        public virtual extern bool DisplayToolbar { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(5076)]
+        public virtual extern global::mscomctl.Toolbar Toolbar { get; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743913)]
+        public virtual extern bool ViewOnlyMode { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5078)]
+        public virtual extern bool IsDirty { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743922)]
+        public virtual extern global::OWC10.OWCLanguageSettings LanguageSettings { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5201)]
+        public virtual extern object Parent { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5079)]
+        public virtual extern bool HasRuntimeSelection { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743928)]
+        public virtual extern bool DisplayBranding { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743930)]
+        public virtual extern bool DisplayOfficeLogo { get; set; }
+
+        [global::System.Runtime.InteropServices.DispId(1610743933)]
+        public virtual extern global::OWC10.ChartSelectionsEnum ObjectType { get; }
+
+        [global::System.Runtime.InteropServices.DispId(5085)]
+        public virtual extern bool AllowUISelection { get; set; }
         #endregion
     }
 

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Owc11;
+using OWC10;
 using System.Runtime.CompilerServices;
 
 
@@ -1676,7 +1676,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 				throw new AxHost.InvalidActiveXStateException("SetData",AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			object[] args = new Object[]{dimension, dataSourceIndex, System.Reflection.Missing.Value};
-			System.Type t = typeof( Microsoft.Office.Interop.Owc11.ChChartSpace );
+			System.Type t = typeof( OWC10.ChChartSpace );
 			System.Reflection.MethodInfo m=t.GetMethod("SetData");
 			m.Invoke(ocx,args);
 		}
@@ -1694,7 +1694,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			{
 				throw new AxHost.InvalidActiveXStateException("DropZones",AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			Microsoft.Office.Interop.Owc11.ChDropZone returnObject = ocx.DropZones(dz);
+			OWC10.ChDropZone returnObject = ocx.DropZones(dz);
 			return returnObject;
 		}
 		public virtual void FieldListAddTo(object punk, int lPos)
@@ -1728,7 +1728,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 				throw new AxHost.InvalidActiveXStateException("GetPicture",AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			object[] args = new Object[]{"gif", -1, -1};
-			System.Type t = typeof( Microsoft.Office.Interop.Owc11.ChChartSpace );
+			System.Type t = typeof( OWC10.ChChartSpace );
 			System.Reflection.MethodInfo m=t.GetMethod("GetPicture");
 			object returnObject = m.Invoke(ocx, args);
 			return returnObject;
@@ -1839,7 +1839,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 				throw new AxHost.InvalidActiveXStateException("ExportPicture",AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			object[] args = new Object[]{"chart.gif", "gif", -1, -1};
-			System.Type t = typeof( Microsoft.Office.Interop.Owc11.ChChartSpace );
+			System.Type t = typeof( OWC10.ChChartSpace );
 			System.Reflection.MethodInfo m=t.GetMethod("ExportPicture");
 			m.Invoke(ocx, args);
 		}
@@ -1908,7 +1908,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			try 
 			{
 				eventMulticaster = new AxChartSpaceEventMulticaster(this);
-				cookie=new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx,eventMulticaster, typeof(Microsoft.Office.Interop.Owc11.IChartEvents));
+				cookie=new System.Windows.Forms.AxHost.ConnectionPointCookie(ocx,eventMulticaster, typeof(OWC10.IChartEvents));
 			}
 			catch(System.Exception) 
 			{
@@ -1930,7 +1930,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 		{
 			try 
 			{
-				ocx = (Microsoft.Office.Interop.Owc11.ChChartSpace) GetOcx();
+				ocx = (OWC10.ChChartSpace) GetOcx();
 			}
 			catch (System.Exception) 
 			{

@@ -4,10 +4,11 @@ namespace AxMicrosoft.Office.Interop.Owc11
 {
     using System;
     using System.Windows.Forms;
+    using AxOWC10;
 
 
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class AxPivotTableEventMulticaster : Microsoft.Office.Interop.Owc11.IPivotControlEvents
+    public class AxPivotTableEventMulticaster : OWC10.IPivotControlEvents
     {
 
         private AxMicrosoft.Office.Interop.Owc11.AxPivotTable parent;
@@ -22,17 +23,17 @@ namespace AxMicrosoft.Office.Interop.Owc11
             System.EventArgs e = new System.EventArgs();
             parent.RaiseOnSelectionChange(parent, e);
         }
-        public virtual void ViewChange(Microsoft.Office.Interop.Owc11.PivotViewReasonEnum reason)
+        public virtual void ViewChange(OWC10.PivotViewReasonEnum reason)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_ViewChangeEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_ViewChangeEvent(reason);
             parent.RaiseOnViewChange(parent, e);
         }
-        public virtual void DataChange(Microsoft.Office.Interop.Owc11.PivotDataReasonEnum reason)
+        public virtual void DataChange(OWC10.PivotDataReasonEnum reason)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_DataChangeEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_DataChangeEvent(reason);
             parent.RaiseOnDataChange(parent, e);
         }
-        public virtual void PivotTableChange(Microsoft.Office.Interop.Owc11.PivotTableReasonEnum reason)
+        public virtual void PivotTableChange(OWC10.PivotTableReasonEnum reason)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_PivotTableChangeEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_PivotTableChangeEvent(reason);
             parent.RaiseOnPivotTableChange(parent, e);
@@ -87,22 +88,22 @@ namespace AxMicrosoft.Office.Interop.Owc11
             System.EventArgs e = new System.EventArgs();
             parent.RaiseOnDblClick(parent, e);
         }
-        public virtual void CommandEnabled(System.Object command, Microsoft.Office.Interop.Owc11.ByRef enabled)
+        public virtual void CommandEnabled(System.Object command, OWC10.ByRef enabled)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_CommandEnabledEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_CommandEnabledEvent(command, enabled);
             parent.RaiseOnCommandEnabled(parent, e);
         }
-        public virtual void CommandChecked(System.Object command, Microsoft.Office.Interop.Owc11.ByRef @checked)
+        public virtual void CommandChecked(System.Object command, OWC10.ByRef @checked)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_CommandCheckedEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_CommandCheckedEvent(command, @checked);
             parent.RaiseOnCommandChecked(parent, e);
         }
-        public virtual void CommandTipText(System.Object command, Microsoft.Office.Interop.Owc11.ByRef caption)
+        public virtual void CommandTipText(System.Object command, OWC10.ByRef caption)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_CommandTipTextEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_CommandTipTextEvent(command, caption);
             parent.RaiseOnCommandTipText(parent, e);
         }
-        public virtual void CommandBeforeExecute(System.Object command, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public virtual void CommandBeforeExecute(System.Object command, OWC10.ByRef cancel)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_CommandBeforeExecuteEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_CommandBeforeExecuteEvent(command, cancel);
             parent.RaiseOnCommandBeforeExecute(parent, e);
@@ -127,37 +128,37 @@ namespace AxMicrosoft.Office.Interop.Owc11
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_KeyPressEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_KeyPressEvent(keyAscii);
             parent.RaiseOnKeyPressEvent(parent, e);
         }
-        public virtual void BeforeKeyDown(Int32 keyCode, Int32 shift, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public virtual void BeforeKeyDown(Int32 keyCode, Int32 shift, OWC10.ByRef cancel)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeKeyDownEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeKeyDownEvent(keyCode, shift, cancel);
             parent.RaiseOnBeforeKeyDown(parent, e);
         }
-        public virtual void BeforeKeyUp(Int32 keyCode, Int32 shift, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public virtual void BeforeKeyUp(Int32 keyCode, Int32 shift, OWC10.ByRef cancel)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeKeyUpEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeKeyUpEvent(keyCode, shift, cancel);
             parent.RaiseOnBeforeKeyUp(parent, e);
         }
-        public virtual void BeforeKeyPress(Int32 keyAscii, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public virtual void BeforeKeyPress(Int32 keyAscii, OWC10.ByRef cancel)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeKeyPressEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeKeyPressEvent(keyAscii, cancel);
             parent.RaiseOnBeforeKeyPress(parent, e);
         }
-        public virtual void BeforeContextMenu(Int32 x, Int32 y, Microsoft.Office.Interop.Owc11.ByRef menu, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public virtual void BeforeContextMenu(Int32 x, Int32 y, OWC10.ByRef menu, OWC10.ByRef cancel)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeContextMenuEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeContextMenuEvent(x, y, menu, cancel);
             parent.RaiseOnBeforeContextMenu(parent, e);
         }
-        public virtual void StartEdit(System.Object selection, System.Object activeObject, Microsoft.Office.Interop.Owc11.ByRef initialValue, Microsoft.Office.Interop.Owc11.ByRef arrowMode, Microsoft.Office.Interop.Owc11.ByRef caretPosition, Microsoft.Office.Interop.Owc11.ByRef cancel, Microsoft.Office.Interop.Owc11.ByRef errorDescription)
+        public virtual void StartEdit(System.Object selection, System.Object activeObject, OWC10.ByRef initialValue, OWC10.ByRef arrowMode, OWC10.ByRef caretPosition, OWC10.ByRef cancel, OWC10.ByRef errorDescription)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_StartEditEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_StartEditEvent(selection, activeObject, initialValue, arrowMode, caretPosition, cancel, errorDescription);
             parent.RaiseOnStartEditEvent(parent, e);
         }
-        public virtual void EndEdit(bool accept, Microsoft.Office.Interop.Owc11.ByRef finalValue, Microsoft.Office.Interop.Owc11.ByRef cancel, Microsoft.Office.Interop.Owc11.ByRef errorDescription)
+        public virtual void EndEdit(bool accept, OWC10.ByRef finalValue, OWC10.ByRef cancel, OWC10.ByRef errorDescription)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_EndEditEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_EndEditEvent(accept, finalValue, cancel, errorDescription);
             parent.RaiseOnEndEditEvent(parent, e);
         }
-        public virtual void BeforeScreenTip(Microsoft.Office.Interop.Owc11.ByRef screenTipText, System.Object sourceObject)
+        public virtual void BeforeScreenTip(OWC10.ByRef screenTipText, System.Object sourceObject)
         {
             AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeScreenTipEvent e = new AxMicrosoft.Office.Interop.Owc11.IPivotControlEvents_BeforeScreenTipEvent(screenTipText, sourceObject);
             parent.RaiseOnBeforeScreenTip(parent, e);
@@ -169,8 +170,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
     #region IPivotControlEvents Interface
     public class IPivotControlEvents_ViewChangeEvent
     {
-        public Microsoft.Office.Interop.Owc11.PivotViewReasonEnum reason;
-        public IPivotControlEvents_ViewChangeEvent(Microsoft.Office.Interop.Owc11.PivotViewReasonEnum reason)
+        public OWC10.PivotViewReasonEnum reason;
+        public IPivotControlEvents_ViewChangeEvent(OWC10.PivotViewReasonEnum reason)
         {
             this.reason = reason;
         }
@@ -179,8 +180,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
 
     public class IPivotControlEvents_DataChangeEvent
     {
-        public Microsoft.Office.Interop.Owc11.PivotDataReasonEnum reason;
-        public IPivotControlEvents_DataChangeEvent(Microsoft.Office.Interop.Owc11.PivotDataReasonEnum reason)
+        public OWC10.PivotDataReasonEnum reason;
+        public IPivotControlEvents_DataChangeEvent(OWC10.PivotDataReasonEnum reason)
         {
             this.reason = reason;
         }
@@ -189,8 +190,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
 
     public class IPivotControlEvents_PivotTableChangeEvent
     {
-        public Microsoft.Office.Interop.Owc11.PivotTableReasonEnum reason;
-        public IPivotControlEvents_PivotTableChangeEvent(Microsoft.Office.Interop.Owc11.PivotTableReasonEnum reason)
+        public OWC10.PivotTableReasonEnum reason;
+        public IPivotControlEvents_PivotTableChangeEvent(OWC10.PivotTableReasonEnum reason)
         {
             this.reason = reason;
         }
@@ -260,8 +261,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
     public class IPivotControlEvents_CommandEnabledEvent
     {
         public object command;
-        public Microsoft.Office.Interop.Owc11.ByRef enabled;
-        public IPivotControlEvents_CommandEnabledEvent(object command, Microsoft.Office.Interop.Owc11.ByRef enabled)
+        public OWC10.ByRef enabled;
+        public IPivotControlEvents_CommandEnabledEvent(object command, OWC10.ByRef enabled)
         {
             this.command = command;
             this.enabled = enabled;
@@ -272,8 +273,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
     public class IPivotControlEvents_CommandCheckedEvent
     {
         public object command;
-        public Microsoft.Office.Interop.Owc11.ByRef @checked;
-        public IPivotControlEvents_CommandCheckedEvent(object command, Microsoft.Office.Interop.Owc11.ByRef @checked)
+        public OWC10.ByRef @checked;
+        public IPivotControlEvents_CommandCheckedEvent(object command, OWC10.ByRef @checked)
         {
             this.command = command;
             this.@checked = @checked;
@@ -284,8 +285,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
     public class IPivotControlEvents_CommandTipTextEvent
     {
         public object command;
-        public Microsoft.Office.Interop.Owc11.ByRef caption;
-        public IPivotControlEvents_CommandTipTextEvent(object command, Microsoft.Office.Interop.Owc11.ByRef caption)
+        public OWC10.ByRef caption;
+        public IPivotControlEvents_CommandTipTextEvent(object command, OWC10.ByRef caption)
         {
             this.command = command;
             this.caption = caption;
@@ -296,8 +297,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
     public class IPivotControlEvents_CommandBeforeExecuteEvent
     {
         public object command;
-        public Microsoft.Office.Interop.Owc11.ByRef cancel;
-        public IPivotControlEvents_CommandBeforeExecuteEvent(object command, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public OWC10.ByRef cancel;
+        public IPivotControlEvents_CommandBeforeExecuteEvent(object command, OWC10.ByRef cancel)
         {
             this.command = command;
             this.cancel = cancel;
@@ -355,8 +356,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
     {
         public int keyCode;
         public int shift;
-        public Microsoft.Office.Interop.Owc11.ByRef cancel;
-        public IPivotControlEvents_BeforeKeyDownEvent(int keyCode, int shift, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public OWC10.ByRef cancel;
+        public IPivotControlEvents_BeforeKeyDownEvent(int keyCode, int shift, OWC10.ByRef cancel)
         {
             this.keyCode = keyCode;
             this.shift = shift;
@@ -369,8 +370,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
     {
         public int keyCode;
         public int shift;
-        public Microsoft.Office.Interop.Owc11.ByRef cancel;
-        public IPivotControlEvents_BeforeKeyUpEvent(int keyCode, int shift, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public OWC10.ByRef cancel;
+        public IPivotControlEvents_BeforeKeyUpEvent(int keyCode, int shift, OWC10.ByRef cancel)
         {
             this.keyCode = keyCode;
             this.shift = shift;
@@ -382,8 +383,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
     public class IPivotControlEvents_BeforeKeyPressEvent
     {
         public int keyAscii;
-        public Microsoft.Office.Interop.Owc11.ByRef cancel;
-        public IPivotControlEvents_BeforeKeyPressEvent(int keyAscii, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public OWC10.ByRef cancel;
+        public IPivotControlEvents_BeforeKeyPressEvent(int keyAscii, OWC10.ByRef cancel)
         {
             this.keyAscii = keyAscii;
             this.cancel = cancel;
@@ -395,9 +396,9 @@ namespace AxMicrosoft.Office.Interop.Owc11
     {
         public int x;
         public int y;
-        public Microsoft.Office.Interop.Owc11.ByRef menu;
-        public Microsoft.Office.Interop.Owc11.ByRef cancel;
-        public IPivotControlEvents_BeforeContextMenuEvent(int x, int y, Microsoft.Office.Interop.Owc11.ByRef menu, Microsoft.Office.Interop.Owc11.ByRef cancel)
+        public OWC10.ByRef menu;
+        public OWC10.ByRef cancel;
+        public IPivotControlEvents_BeforeContextMenuEvent(int x, int y, OWC10.ByRef menu, OWC10.ByRef cancel)
         {
             this.x = x;
             this.y = y;
@@ -411,12 +412,12 @@ namespace AxMicrosoft.Office.Interop.Owc11
     {
         public object selection;
         public object activeObject;
-        public Microsoft.Office.Interop.Owc11.ByRef initialValue;
-        public Microsoft.Office.Interop.Owc11.ByRef arrowMode;
-        public Microsoft.Office.Interop.Owc11.ByRef caretPosition;
-        public Microsoft.Office.Interop.Owc11.ByRef cancel;
-        public Microsoft.Office.Interop.Owc11.ByRef errorDescription;
-        public IPivotControlEvents_StartEditEvent(object selection, object activeObject, Microsoft.Office.Interop.Owc11.ByRef initialValue, Microsoft.Office.Interop.Owc11.ByRef arrowMode, Microsoft.Office.Interop.Owc11.ByRef caretPosition, Microsoft.Office.Interop.Owc11.ByRef cancel, Microsoft.Office.Interop.Owc11.ByRef errorDescription)
+        public OWC10.ByRef initialValue;
+        public OWC10.ByRef arrowMode;
+        public OWC10.ByRef caretPosition;
+        public OWC10.ByRef cancel;
+        public OWC10.ByRef errorDescription;
+        public IPivotControlEvents_StartEditEvent(object selection, object activeObject, OWC10.ByRef initialValue, OWC10.ByRef arrowMode, OWC10.ByRef caretPosition, OWC10.ByRef cancel, OWC10.ByRef errorDescription)
         {
             this.selection = selection;
             this.activeObject = activeObject;
@@ -432,10 +433,10 @@ namespace AxMicrosoft.Office.Interop.Owc11
     public class IPivotControlEvents_EndEditEvent
     {
         public bool accept;
-        public Microsoft.Office.Interop.Owc11.ByRef finalValue;
-        public Microsoft.Office.Interop.Owc11.ByRef cancel;
-        public Microsoft.Office.Interop.Owc11.ByRef errorDescription;
-        public IPivotControlEvents_EndEditEvent(bool accept, Microsoft.Office.Interop.Owc11.ByRef finalValue, Microsoft.Office.Interop.Owc11.ByRef cancel, Microsoft.Office.Interop.Owc11.ByRef errorDescription)
+        public OWC10.ByRef finalValue;
+        public OWC10.ByRef cancel;
+        public OWC10.ByRef errorDescription;
+        public IPivotControlEvents_EndEditEvent(bool accept, OWC10.ByRef finalValue, OWC10.ByRef cancel, OWC10.ByRef errorDescription)
         {
             this.accept = accept;
             this.finalValue = finalValue;
@@ -447,9 +448,9 @@ namespace AxMicrosoft.Office.Interop.Owc11
 
     public class IPivotControlEvents_BeforeScreenTipEvent
     {
-        public Microsoft.Office.Interop.Owc11.ByRef screenTipText;
+        public OWC10.ByRef screenTipText;
         public object sourceObject;
-        public IPivotControlEvents_BeforeScreenTipEvent(Microsoft.Office.Interop.Owc11.ByRef screenTipText, object sourceObject)
+        public IPivotControlEvents_BeforeScreenTipEvent(OWC10.ByRef screenTipText, object sourceObject)
         {
             this.screenTipText = screenTipText;
             this.sourceObject = sourceObject;

@@ -1,4 +1,4 @@
-using Microsoft.Office.Interop.Owc11;
+using OWC10;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -38,8 +38,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
 	public class IChartEvents_BeforeKeyDownEvent {
 		public System.Int32 keyCode;
 		public System.Int32 shift;
-		public Microsoft.Office.Interop.Owc11.ByRef cancel;
-		public IChartEvents_BeforeKeyDownEvent(System.Int32 keyCode, System.Int32 shift, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public OWC10.ByRef cancel;
+		public IChartEvents_BeforeKeyDownEvent(System.Int32 keyCode, System.Int32 shift, OWC10.ByRef cancel)
 		{
 			this.keyCode = keyCode;
 			this.shift = shift;
@@ -50,8 +50,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
 	public class IChartEvents_BeforeKeyUpEvent {
 		public System.Int32 keyCode;
 		public System.Int32 shift;
-		public Microsoft.Office.Interop.Owc11.ByRef cancel;
-		public IChartEvents_BeforeKeyUpEvent(System.Int32 keyCode, System.Int32 shift, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public OWC10.ByRef cancel;
+		public IChartEvents_BeforeKeyUpEvent(System.Int32 keyCode, System.Int32 shift, OWC10.ByRef cancel)
 		{
 			this.keyCode = keyCode;
 			this.shift = shift;
@@ -61,8 +61,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
 
 	public class IChartEvents_BeforeKeyPressEvent {
 		public System.Int32 keyAscii;
-		public Microsoft.Office.Interop.Owc11.ByRef cancel;
-		public IChartEvents_BeforeKeyPressEvent(System.Int32 keyAscii, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public OWC10.ByRef cancel;
+		public IChartEvents_BeforeKeyPressEvent(System.Int32 keyAscii, OWC10.ByRef cancel)
 		{
 			this.keyAscii = keyAscii;
 			this.cancel = cancel;
@@ -122,9 +122,9 @@ namespace AxMicrosoft.Office.Interop.Owc11
 	}
 
 	public class IChartEvents_BeforeScreenTipEvent {
-		public Microsoft.Office.Interop.Owc11.ByRef tipText;
+		public OWC10.ByRef tipText;
 		public System.Object contextObject;
-		public IChartEvents_BeforeScreenTipEvent(Microsoft.Office.Interop.Owc11.ByRef tipText, System.Object contextObject)
+		public IChartEvents_BeforeScreenTipEvent(OWC10.ByRef tipText, System.Object contextObject)
 		{
 			this.tipText = tipText;
 			this.contextObject = contextObject;
@@ -133,8 +133,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
 
 	public class IChartEvents_CommandEnabledEvent {
 		public System.Object command;
-		public Microsoft.Office.Interop.Owc11.ByRef enabled;
-		public IChartEvents_CommandEnabledEvent(System.Object command, Microsoft.Office.Interop.Owc11.ByRef enabled)
+		public OWC10.ByRef enabled;
+		public IChartEvents_CommandEnabledEvent(System.Object command, OWC10.ByRef enabled)
 		{
 			this.command = command;
 			this.enabled = enabled;
@@ -143,8 +143,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
 
 	public class IChartEvents_CommandCheckedEvent {
 		public System.Object command;
-		public Microsoft.Office.Interop.Owc11.ByRef @checked;
-		public IChartEvents_CommandCheckedEvent(System.Object command, Microsoft.Office.Interop.Owc11.ByRef @checked)
+		public OWC10.ByRef @checked;
+		public IChartEvents_CommandCheckedEvent(System.Object command, OWC10.ByRef @checked)
 		{
 			this.command = command;
 			this.@checked = @checked;
@@ -153,8 +153,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
 
 	public class IChartEvents_CommandTipTextEvent {
 		public System.Object command;
-		public Microsoft.Office.Interop.Owc11.ByRef caption;
-		public IChartEvents_CommandTipTextEvent(System.Object command, Microsoft.Office.Interop.Owc11.ByRef caption)
+		public OWC10.ByRef caption;
+		public IChartEvents_CommandTipTextEvent(System.Object command, OWC10.ByRef caption)
 		{
 			this.command = command;
 			this.caption = caption;
@@ -163,8 +163,8 @@ namespace AxMicrosoft.Office.Interop.Owc11
 
 	public class IChartEvents_CommandBeforeExecuteEvent {
 		public System.Object command;
-		public Microsoft.Office.Interop.Owc11.ByRef cancel;
-		public IChartEvents_CommandBeforeExecuteEvent(System.Object command, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public OWC10.ByRef cancel;
+		public IChartEvents_CommandBeforeExecuteEvent(System.Object command, OWC10.ByRef cancel)
 		{
 			this.command = command;
 			this.cancel = cancel;
@@ -184,9 +184,9 @@ namespace AxMicrosoft.Office.Interop.Owc11
 	public class IChartEvents_BeforeContextMenuEvent {
 		public System.Int32 x;
 		public System.Int32 y;
-		public Microsoft.Office.Interop.Owc11.ByRef menu;
-		public Microsoft.Office.Interop.Owc11.ByRef cancel;
-		public IChartEvents_BeforeContextMenuEvent(System.Int32 x, System.Int32 y, Microsoft.Office.Interop.Owc11.ByRef menu, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public OWC10.ByRef menu;
+		public OWC10.ByRef cancel;
+		public IChartEvents_BeforeContextMenuEvent(System.Int32 x, System.Int32 y, OWC10.ByRef menu, OWC10.ByRef cancel)
 		{
 			this.x = x;
 			this.y = y;
@@ -196,10 +196,10 @@ namespace AxMicrosoft.Office.Interop.Owc11
 	}
 
 	public class IChartEvents_BeforeRenderEvent {
-		public Microsoft.Office.Interop.Owc11.ChChartDraw drawObject;
+		public OWC10.ChChartDraw drawObject;
 		public System.Object chartObject;
-		public Microsoft.Office.Interop.Owc11.ByRef cancel;
-		public IChartEvents_BeforeRenderEvent(Microsoft.Office.Interop.Owc11.ChChartDraw drawObject, System.Object chartObject, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public OWC10.ByRef cancel;
+		public IChartEvents_BeforeRenderEvent(OWC10.ChChartDraw drawObject, System.Object chartObject, OWC10.ByRef cancel)
 		{
 			this.drawObject = drawObject;
 			this.chartObject = chartObject;
@@ -208,9 +208,9 @@ namespace AxMicrosoft.Office.Interop.Owc11
 	}
 
 	public class IChartEvents_AfterRenderEvent {
-		public Microsoft.Office.Interop.Owc11.ChChartDraw drawObject;
+		public OWC10.ChChartDraw drawObject;
 		public System.Object chartObject;
-		public IChartEvents_AfterRenderEvent(Microsoft.Office.Interop.Owc11.ChChartDraw drawObject, System.Object chartObject)
+		public IChartEvents_AfterRenderEvent(OWC10.ChChartDraw drawObject, System.Object chartObject)
 		{
 			this.drawObject = drawObject;
 			this.chartObject = chartObject;
@@ -218,16 +218,16 @@ namespace AxMicrosoft.Office.Interop.Owc11
 	}
 
 	public class IChartEvents_AfterFinalRenderEvent {
-		public Microsoft.Office.Interop.Owc11.ChChartDraw drawObject;
-		public IChartEvents_AfterFinalRenderEvent(Microsoft.Office.Interop.Owc11.ChChartDraw drawObject)
+		public OWC10.ChChartDraw drawObject;
+		public IChartEvents_AfterFinalRenderEvent(OWC10.ChChartDraw drawObject)
 		{
 			this.drawObject = drawObject;
 		}
 	}
 
 	public class IChartEvents_AfterLayoutEvent {
-		public Microsoft.Office.Interop.Owc11.ChChartDraw drawObject;
-		public IChartEvents_AfterLayoutEvent(Microsoft.Office.Interop.Owc11.ChChartDraw drawObject)
+		public OWC10.ChChartDraw drawObject;
+		public IChartEvents_AfterLayoutEvent(OWC10.ChChartDraw drawObject)
 		{
 			this.drawObject = drawObject;
 		}
@@ -281,19 +281,19 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			parent.RaiseOnKeyPressEvent(parent, e);
 		}
 	
-		public virtual void BeforeKeyDown(System.Int32 keyCode, System.Int32 shift, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public virtual void BeforeKeyDown(System.Int32 keyCode, System.Int32 shift, OWC10.ByRef cancel)
 		{
 			IChartEvents_BeforeKeyDownEvent e = new IChartEvents_BeforeKeyDownEvent(keyCode, shift, cancel);
 			parent.RaiseOnBeforeKeyDown(parent, e);
 		}
 	
-		public virtual void BeforeKeyUp(System.Int32 keyCode, System.Int32 shift, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public virtual void BeforeKeyUp(System.Int32 keyCode, System.Int32 shift, OWC10.ByRef cancel)
 		{
 			IChartEvents_BeforeKeyUpEvent e = new IChartEvents_BeforeKeyUpEvent(keyCode, shift, cancel);
 			parent.RaiseOnBeforeKeyUp(parent, e);
 		}
 	
-		public virtual void BeforeKeyPress(System.Int32 keyAscii, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public virtual void BeforeKeyPress(System.Int32 keyAscii, OWC10.ByRef cancel)
 		{
 			IChartEvents_BeforeKeyPressEvent e = new IChartEvents_BeforeKeyPressEvent(keyAscii, cancel);
 			parent.RaiseOnBeforeKeyPress(parent, e);
@@ -329,31 +329,31 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			parent.RaiseOnSelectionChange(parent, e);
 		}
 	
-		public virtual void BeforeScreenTip(Microsoft.Office.Interop.Owc11.ByRef tipText, System.Object contextObject)
+		public virtual void BeforeScreenTip(OWC10.ByRef tipText, System.Object contextObject)
 		{
 			IChartEvents_BeforeScreenTipEvent e = new IChartEvents_BeforeScreenTipEvent(tipText, contextObject);
 			parent.RaiseOnBeforeScreenTip(parent, e);
 		}
 	
-		public virtual void CommandEnabled(System.Object command, Microsoft.Office.Interop.Owc11.ByRef enabled)
+		public virtual void CommandEnabled(System.Object command, OWC10.ByRef enabled)
 		{
 			IChartEvents_CommandEnabledEvent e = new IChartEvents_CommandEnabledEvent(command, enabled);
 			parent.RaiseOnCommandEnabled(parent, e);
 		}
 	
-		public virtual void CommandChecked(System.Object command, Microsoft.Office.Interop.Owc11.ByRef @checked)
+		public virtual void CommandChecked(System.Object command, OWC10.ByRef @checked)
 		{
 			IChartEvents_CommandCheckedEvent e = new IChartEvents_CommandCheckedEvent(command, @checked);
 			parent.RaiseOnCommandChecked(parent, e);
 		}
 	
-		public virtual void CommandTipText(System.Object command, Microsoft.Office.Interop.Owc11.ByRef caption)
+		public virtual void CommandTipText(System.Object command, OWC10.ByRef caption)
 		{
 			IChartEvents_CommandTipTextEvent e = new IChartEvents_CommandTipTextEvent(command, caption);
 			parent.RaiseOnCommandTipText(parent, e);
 		}
 	
-		public virtual void CommandBeforeExecute(System.Object command, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public virtual void CommandBeforeExecute(System.Object command, OWC10.ByRef cancel)
 		{
 			IChartEvents_CommandBeforeExecuteEvent e = new IChartEvents_CommandBeforeExecuteEvent(command, cancel);
 			parent.RaiseOnCommandBeforeExecute(parent, e);
@@ -365,31 +365,31 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			parent.RaiseOnCommandExecute(parent, e);
 		}
 	
-		public virtual void BeforeContextMenu(System.Int32 x, System.Int32 y, Microsoft.Office.Interop.Owc11.ByRef menu, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public virtual void BeforeContextMenu(System.Int32 x, System.Int32 y, OWC10.ByRef menu, OWC10.ByRef cancel)
 		{
 			IChartEvents_BeforeContextMenuEvent e = new IChartEvents_BeforeContextMenuEvent(x, y, menu, cancel);
 			parent.RaiseOnBeforeContextMenu(parent, e);
 		}
 	
-		public virtual void BeforeRender(Microsoft.Office.Interop.Owc11.ChChartDraw drawObject, System.Object chartObject, Microsoft.Office.Interop.Owc11.ByRef cancel)
+		public virtual void BeforeRender(OWC10.ChChartDraw drawObject, System.Object chartObject, OWC10.ByRef cancel)
 		{
 			IChartEvents_BeforeRenderEvent e = new IChartEvents_BeforeRenderEvent(drawObject, chartObject, cancel);
 			parent.RaiseOnBeforeRender(parent, e);
 		}
 	
-		public virtual void AfterRender(Microsoft.Office.Interop.Owc11.ChChartDraw drawObject, System.Object chartObject)
+		public virtual void AfterRender(OWC10.ChChartDraw drawObject, System.Object chartObject)
 		{
 			IChartEvents_AfterRenderEvent e = new IChartEvents_AfterRenderEvent(drawObject, chartObject);
 			parent.RaiseOnAfterRender(parent, e);
 		}
 	
-		public virtual void AfterFinalRender(Microsoft.Office.Interop.Owc11.ChChartDraw drawObject)
+		public virtual void AfterFinalRender(OWC10.ChChartDraw drawObject)
 		{
 			IChartEvents_AfterFinalRenderEvent e = new IChartEvents_AfterFinalRenderEvent(drawObject);
 			parent.RaiseOnAfterFinalRender(parent, e);
 		}
 	
-		public virtual void AfterLayout(Microsoft.Office.Interop.Owc11.ChChartDraw drawObject)
+		public virtual void AfterLayout(OWC10.ChChartDraw drawObject)
 		{
 			IChartEvents_AfterLayoutEvent e = new IChartEvents_AfterLayoutEvent(drawObject);
 			parent.RaiseOnAfterLayout(parent, e);

@@ -306,6 +306,208 @@ namespace OWC10
 		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void OkToBindToControlByName();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object get_International([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+		[DispId(5000)]
+		ChartChartLayoutEnum ChartLayout { get; set; }
+
+		[DispId(5001)]
+		int ChartWrapCount { get; set; }
+
+		[DispId(5016)]
+		bool EnableEvents { get; set; }
+
+		[DispId(5002)]
+		bool HasChartSpaceLegend { get; set; }
+
+		[DispId(5026)]
+		int MajorVersion { get; }
+
+		[DispId(5027)]
+		string MinorVersion { get; }
+
+		[DispId(5028)]
+		string BuildNumber { get; }
+
+		[DispId(5003)]
+		bool ScreenUpdating { get; set; }
+
+		[DispId(5004)]
+		ChBorder Border { get; }
+
+		[DispId(5005)]
+		ChCharts Charts { get; }
+
+		[DispId(5020)]
+		msdatasrc.DataSource DataSource { set; }
+
+		[DispId(5021)]
+		string DataMember { get; set; }
+
+		[DispId(5023)]
+		ChartDataSourceTypeEnum DataSourceType { get; }
+
+		[DispId(5017)]
+		bool HasChartSpaceTitle { get; set; }
+
+		[DispId(5007)]
+		ChInterior Interior { get; }
+
+		[DispId(5008)]
+		ChLegend ChartSpaceLegend { get; }
+
+		[DispId(5029)]
+		object Selection { get; }
+
+		[DispId(1610743834)]
+		ChSelectionCollection SelectionCollection { get; }
+
+		[DispId(5030)]
+		ChartSelectionsEnum SelectionType { get; }
+
+		[DispId(5031)]
+		ChartSelectionMarksEnum HasSelectionMarks { get; set; }
+
+		[DispId(4002)]
+		bool DisplayPropertyToolbox { get; set; }
+
+		[DispId(5009)]
+		ChTitle ChartSpaceTitle { get; }
+
+		[DispId(5010)]
+		string Version { get; }
+
+		[DispId(5022)]
+		string XMLData { get; set; }
+
+		[DispId(1610743844)]
+		object Constants { get; }
+
+		[DispId(5033)]
+		bool CanUndo { get; }
+
+		[DispId(5068)]
+		bool AllowLayoutEvents { get; set; }
+
+		[DispId(5069)]
+		bool AllowRenderEvents { get; set; }
+
+		[DispId(5070)]
+		bool AllowPointRenderEvents { get; set; }
+
+		[DispId(5040)]
+		bool Enabled { get; set; }
+
+		[DispId(5042)]
+		string RevisionNumber { get; }
+
+		[DispId(5043)]
+		double PrintQuality3D { get; set; }
+
+		[DispId(5062)]
+		bool DisplayScreenTips { get; set; }
+
+		[DispId(5052)]
+		string ConnectionString { get; set; }
+
+		[DispId(5045)]
+		string CommandText { get; set; }
+
+		[DispId(5046)]
+		object InternalPivotTable { get; }
+
+		[DispId(5048)]
+		bool HasSeriesByRows { get; set; }
+
+		[DispId(5049)]
+		ChartPlotAggregatesEnum PlotAllAggregates { get; set; }
+
+		[DispId(5050)]
+		bool HasMultipleCharts { get; set; }
+
+		[DispId(4001)]
+		bool DisplayFieldList { get; set; }
+
+		[DispId(5044)]
+		bool HasPassiveAlerts { get; set; }
+
+		[DispId(5055)]
+		string DataSourceName { get; set; }
+
+		[DispId(5056)]
+		bool DisplayFieldButtons { get; set; }
+
+		[DispId(5057)]
+		object SelectionList { get; }
+
+		[DispId(5058)]
+		bool HasPlotDetails { get; set; }
+
+		[DispId(5061)]
+		bool AllowScreenTipEvents { get; set; }
+
+		[DispId(5064)]
+		OCCommands Commands { get; }
+
+		[DispId(5065)]
+		bool AllowPropertyToolbox { get; set; }
+
+		[DispId(5066)]
+		bool AllowGrouping { get; set; }
+
+		[DispId(5067)]
+		bool AllowFiltering { get; set; }
+
+		[DispId(1610743904)]
+		int Top { get; }
+
+		[DispId(1610743905)]
+		int Left { get; }
+
+		[DispId(1610743906)]
+		int Bottom { get; }
+
+		[DispId(1610743907)]
+		int Right { get; }
+
+		[DispId(5071)]
+		bool HasUnifiedScales { get; set; }
+
+		[DispId(5072)]
+		bool DisplayToolbar { get; set; }
+
+		[DispId(5076)]
+		mscomctl.Toolbar Toolbar { get; }
+
+		[DispId(1610743913)]
+		bool ViewOnlyMode { get; }
+
+		[DispId(5078)]
+		bool IsDirty { get; set; }
+
+		[DispId(1610743922)]
+		OWCLanguageSettings LanguageSettings { get; }
+
+		[DispId(5201)]
+		object Parent { get; }
+
+		[DispId(5079)]
+		bool HasRuntimeSelection { get; set; }
+
+		[DispId(1610743928)]
+		bool DisplayBranding { get; set; }
+
+		[DispId(1610743930)]
+		bool DisplayOfficeLogo { get; set; }
+
+		[DispId(1610743933)]
+		ChartSelectionsEnum ObjectType { get; }
+
+		[DispId(5085)]
+		bool AllowUISelection { get; set; }
 	}
 
 	[Guid("F5B39AE4-1480-11D3-8549-00C04FAC67D7"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual), ComImport]
