@@ -83,7 +83,15 @@ namespace OWC10
     {
     }
 
+    public enum NavigationButtonEnum
+    {
+    }
+
     public enum NotificationType
+    {
+    }
+
+    public enum SavingRecordsetEnum
     {
     }
 
