@@ -50,8 +50,12 @@ namespace ActiveXStandIn
                 Properties[Key(method, args, args.Length - 1)] = args[args.Length - 1];
             else if (!method.IsSpecialName || !method.Name.StartsWith("get_"))
                 Calls.Add(new KeyValuePair<string, object[]>(method.Name, args));
-            else if (Properties.ContainsKey(Key(method, args, args.Length)))
-                result = Properties[Key(method, args, args.Length)];
+            else
+            {
+                object value;
+                if (Properties.TryGetValue(Key(method, args, args.Length), out value))
+                    result = value;
+            }
             return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
         }
 
