@@ -10,6 +10,7 @@ public class AxOWC10Tests
     // What a control hands its handlers by reference (Cancel, TipText, ...).
     private class Argument : ByRef
     {
+        public object Value { get; set; }
     }
 
     [Fact]
@@ -39,7 +40,7 @@ public class AxOWC10Tests
         ByRef cancelSeen = null;
         sheet.ClickEvent += (s, e) => seen.Add("Click");
         sheet.KeyPressEvent += (s, e) => seen.Add("KeyPress " + e.keyAscii);
-        sheet.BeforeKeyDown += (s, e) => { seen.Add("BeforeKeyDown " + e.keyCode + " " + e.shift); cancelSeen = e.cancel; };
+        sheet.BeforeKeyDown += (s, e) => { seen.Add("BeforeKeyDown " + e.keyCode + " " + e.shift); cancelSeen = e.cancel; e.cancel.Value = true; };
 
         ByRef cancel = new Argument();
         sink.Click();
@@ -48,6 +49,7 @@ public class AxOWC10Tests
 
         Assert.Equal(new[] { "Click", "KeyPress 97", "BeforeKeyDown 13 1" }, seen);
         Assert.Same(cancel, cancelSeen);
+        Assert.Equal(true, cancel.Value);
     }
 
     [Fact]

@@ -8,6 +8,7 @@ public class AxOWC11Tests
 {
     private class Cancel : ByRef
     {
+        public object Value { get; set; }
     }
 
     [Fact]

@@ -6,7 +6,9 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using DORBENO;
+using DORBENO.Main;
 using DORBENO.Properties;
 using Xunit;
 
@@ -69,6 +71,34 @@ public class DorbenoTests
         }
     }
 
+    // The sender stops before the file's 1000 bytes: it closes the connection, or the connection fails.
+    [Fact]
+    public void ReceiveCutOffIsNotShownAsReceivedAndLetsGoOfTheFile()
+    {
+        foreach (bool reset in new[] { false, true })
+        {
+            NEwFile window = new NEwFile();
+            IntPtr handle = window.Handle; // the transfer reports to the window through BeginInvoke
+            string file = Path.Combine(TempDir(), "out.bin");
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Socket peer = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+            peer.Connect(listener.LocalEndpoint);
+            Socket soc = listener.AcceptSocket();
+            if (reset)
+                peer.LingerState = new LingerOption(true, 0);
+            peer.Close();
+            new FIleTXclass().RecFile("alice", file, 1000, soc, window);
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(100);
+            }
+            Assert.Equal("Cancel", window.btnClose.Text);
+            File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close(); // the transfer has closed it
+        }
+    }
+
     [Fact]
     public void SetIPIsReadBackAndOnlyServers0To2AreKnown()
     {
@@ -122,6 +152,8 @@ public class DorbenoTests
         File.WriteAllText(file, "abc");
         Assert.Equal("900150983cd24fb0d6963f7d28e17f72", md5.encryptString("abc"));
         Assert.Equal("900150983cd24fb0d6963f7d28e17f72", md5.Md5File(file));
+        using (File.OpenRead(file)) // open elsewhere for reading only
+            Assert.Equal("900150983cd24fb0d6963f7d28e17f72", md5.Md5File(file));
         byte[] abc = Encoding.UTF8.GetBytes("abc");
         Assert.Equal("A9-99-3E-36-47-06-81-6A-BA-3E-25-71-78-50-C2-6C-9C-D0-D8-9D", BitConverter.ToString(md5.HashByte(abc, 1)));
         Assert.Null(md5.HashByte(abc, 2));

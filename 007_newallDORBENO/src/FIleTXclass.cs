@@ -246,8 +246,9 @@ namespace DORBENO
                 }
                 catch
                 {
-                    thepacket.parent.BeginInvoke(new FilerecDone(FileRecdoneMethod), new object[] { thepacket });
-                    return;
+                    thepacket.fs.Close();
+                    thepacket.m_currentSocket.Close();
+                    throw;
 
                 }
                 if (read > 0)
@@ -276,10 +277,12 @@ namespace DORBENO
                 }
                 else
                 {
-                    thepacket.parent.BeginInvoke(new FilerecDone(FileRecdoneMethod), new object[] { thepacket });
                     thepacket.fs.Close();                   
 
                     thepacket.m_currentSocket.Close(20);
+                    if (thepacket.Remain > 0)
+                        throw new IOException("The connection closed with " + thepacket.Remain + " bytes still to come");
+                    thepacket.parent.BeginInvoke(new FilerecDone(FileRecdoneMethod), new object[] { thepacket });
                     return;
                 }       
 

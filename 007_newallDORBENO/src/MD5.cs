@@ -25,7 +25,7 @@ public class MD5
 
         public string Md5File(string filepath)
         {
-            FileStream fs = new FileStream(filepath, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+            FileStream fs = new FileStream(filepath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             byte[] filedata = new byte[fs.Length];
 
             fs.Read(filedata, 0, System.Convert.ToInt32(fs.Length.ToString()));
