@@ -80,7 +80,7 @@ namespace AxMSACAL
 				{
 					throw new AxHost.InvalidActiveXStateException("Day", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.Day = (short)value;
+				ocx.Day = value;
 
             }
         }
@@ -104,7 +104,7 @@ namespace AxMSACAL
 				{
 					throw new AxHost.InvalidActiveXStateException("DayFont", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.DayFont = (stdole.IFontDisp)(object)GetIFontFromFont(value);
+				ocx.DayFont = (stdole.IFontDisp)GetIFontFromFont(value);
 
             }
         }
@@ -151,7 +151,7 @@ namespace AxMSACAL
 				{
 					throw new AxHost.InvalidActiveXStateException("DayLength", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.DayLength = (short)value;
+				ocx.DayLength = value;
 
             }
         }
@@ -174,7 +174,7 @@ namespace AxMSACAL
 				{
 					throw new AxHost.InvalidActiveXStateException("FirstDay", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.FirstDay = (short)value;
+				ocx.FirstDay = value;
 
             }
         }
@@ -221,7 +221,7 @@ namespace AxMSACAL
 				{
 					throw new AxHost.InvalidActiveXStateException("GridFont", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.GridFont = (stdole.IFontDisp)(object)GetIFontFromFont(value);
+				ocx.GridFont = (stdole.IFontDisp)GetIFontFromFont(value);
 
             }
         }
@@ -293,7 +293,7 @@ namespace AxMSACAL
 				{
 					throw new AxHost.InvalidActiveXStateException("Month", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.Month = (short)value;
+				ocx.Month = value;
 
             }
         }
@@ -316,7 +316,7 @@ namespace AxMSACAL
 				{
 					throw new AxHost.InvalidActiveXStateException("MonthLength", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.MonthLength = (short)value;
+				ocx.MonthLength = value;
 
             }
         }
@@ -455,7 +455,7 @@ namespace AxMSACAL
 				{
 					throw new AxHost.InvalidActiveXStateException("TitleFont", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.TitleFont = (stdole.IFontDisp)(object)GetIFontFromFont(value);
+				ocx.TitleFont = (stdole.IFontDisp)GetIFontFromFont(value);
 
             }
         }
@@ -574,7 +574,7 @@ namespace AxMSACAL
 				{
 					throw new AxHost.InvalidActiveXStateException("Year", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.Year = (short)value;
+				ocx.Year = value;
 
             }
         }
