@@ -12,25 +12,25 @@ namespace DORBENO
     class FIleTXclass
     {
         internal frmLogin GrandParent;
-        private bool FLAGGED =false;
+        private bool sendPending = false;
         private fileprogress Fileprog_e;
         private long Size;
         private NEwFile PARENT;
         private Socket curSock;
    
         [MTAThread]
-        internal void SendFile(string Reciever, string Filename, Socket Soc, fileprogress prgform)
+        internal void SendFile(string Receiver, string Filename, Socket Soc, fileprogress prgform)
         {
 
             FileStream fs = new FileStream(Filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             
-            string DispName = Reciever + ": " + Filename.Substring(Filename.LastIndexOf("\\") + 1);
+            string DispName = Receiver + ": " + Filename.Substring(Filename.LastIndexOf("\\") + 1);
 
             try
             {
                 this.Fileprog_e = prgform;
                 Fileprog_e.Show();
-                IAsyncResult invokeResult = GrandParent.aform.BeginInvoke(new SetMaxsend(NewMethod), new object[] { DispName, fs.Length});
+                IAsyncResult invokeResult = GrandParent.aform.BeginInvoke(new SetMaxsend(SetTitleAndMaximum), new object[] { DispName, fs.Length});
                 GrandParent.aform.EndInvoke(invokeResult);
             }
             catch
@@ -40,15 +40,12 @@ namespace DORBENO
             
             try
             {
-                bool flag = false;
                 byte[] buffer = new byte[4096];
                 System.Threading.Thread.Sleep(10);
 
-                object[] p =new object[2];
-                  p[0]=  Fileprog_e;
-                  p[1]= Soc;  
-
-                  object[] extra = p;
+                object[] extra =new object[2];
+                  extra[0]=  Fileprog_e;
+                  extra[1]= Soc;  
 
                   Hashtable myTable = new Hashtable();
 
@@ -58,7 +55,7 @@ namespace DORBENO
                   myTable[3] = extra;    
 
                 Thread FileTHR = new Thread(new ParameterizedThreadStart(SendingLoop));
-                FileTHR.Start((object)myTable);
+                FileTHR.Start(myTable);
                     
             }
             catch (Exception err)
@@ -82,16 +79,13 @@ namespace DORBENO
 
             while (!flag)
             {
-                if (FLAGGED != true)
+                if (sendPending != true)
                 {
                     int read = fs.Read(buffer, 0, buffer.Length);
-
-                    ProcessThreadCollection processThreads;
 
                     Process[] MyProcesses = Process.GetProcessesByName("DORBENO companion");
                     if (MyProcesses != null && MyProcesses[0].Threads != null)
                     {
-                        processThreads = MyProcesses[0].Threads; //container for threads
                         if (MyProcesses[0].Responding == false)
                         {                            
                             Thread.Sleep(1000);
@@ -102,13 +96,13 @@ namespace DORBENO
                     {
                         try
                         {
-                            FLAGGED = true;
+                            sendPending = true;
                             if (Soc == null)
                             {
                                 break;
                             }
 
-                            IAsyncResult result = Soc.BeginSend(buffer, 0, read,
+                            Soc.BeginSend(buffer, 0, read,
                                 SocketFlags.None, new AsyncCallback(FileReadCallback), extra);
                         }
                         catch (SocketException err)
@@ -120,7 +114,7 @@ namespace DORBENO
                     else
                     {
                         //done
-                        Fileprog_e.BeginInvoke(new SendDone(SEndoneMethod), new object[] { (fileprogress)extra[0] });
+                        Fileprog_e.BeginInvoke(new SendDone(SendDoneMethod), new object[] { extra[0] });
                         fs.Close();
                         Soc.Close(5);
                         flag = true;
@@ -131,7 +125,7 @@ namespace DORBENO
                 Thread.Sleep(3);
             }
         }
-        private static void SEndoneMethod(fileprogress fp)
+        private static void SendDoneMethod(fileprogress fp)
         {
             fp.btnSend.Text = "OK";
             fp.lblsent.Visible = true;
@@ -139,12 +133,11 @@ namespace DORBENO
         internal delegate void SendDone(fileprogress f);
 
         internal delegate void SetMaxsend(string Title ,long len);
-        private void NewMethod(string Title, long len)
+        private void SetTitleAndMaximum(string Title, long len)
         {
             Fileprog_e.SendingSock = curSock;
             Fileprog_e.Text = Title;
             Fileprog_e.label3.Text = Title;
-            Fileprog_e.SendingSock = curSock;
             Fileprog_e.progressBar1.BringToFront();
             Fileprog_e.progressBar1.Maximum = (Int32)len;
             Fileprog_e.Show();
@@ -154,7 +147,7 @@ namespace DORBENO
 
         private void FileReadCallback(IAsyncResult asyn)
         {
-            FLAGGED = false;
+            sendPending = false;
             object[] thearray = (object[])asyn.AsyncState;
             Socket Soc = (Socket)thearray[1];
             fileprogress Fileprog = (fileprogress)thearray[0];
@@ -164,7 +157,7 @@ namespace DORBENO
                 int datasent = Soc.EndSend(asyn);
                 if (datasent > 0)
                 {
-                    Fileprog.progressBar1.BeginInvoke(new IncrementDelegate(incrementSEnder), new object[]{Fileprog.progressBar1, datasent});
+                    Fileprog.progressBar1.BeginInvoke(new IncrementDelegate(IncrementSender), new object[]{Fileprog.progressBar1, datasent});
                 }
             }
             catch
@@ -174,7 +167,7 @@ namespace DORBENO
         }
 
         internal delegate void IncrementDelegate(ProgressBar progressbar1, int amount);
-        private void incrementSEnder(ProgressBar Fileprog, int x)
+        private void IncrementSender(ProgressBar Fileprog, int x)
         {
             Fileprog.Increment(x);
         }
@@ -183,18 +176,18 @@ namespace DORBENO
         internal delegate void FilerecDone(SocketPacket s);
         private void UpdateTitle(string t)
         {
-            PARENT.SEndingSock = curSock;
+            PARENT.SendingSock = curSock;
             PARENT.Text = t;
             PARENT.label3.Text = t;
             PARENT.Label1.Text = "";
         }
 
 
-        internal void RecFile(string Reciever, string Filename, long size, Socket Soc, NEwFile parent)
+        internal void RecFile(string Sender, string Filename, long size, Socket Soc, NEwFile parent)
         {
             curSock = Soc;           
             Size = size;
-            string DispName = Reciever + " -  " + Filename.Substring(Filename.LastIndexOf("\\") + 1);
+            string DispName = Sender + " -  " + Filename.Substring(Filename.LastIndexOf("\\") + 1);
             PARENT = parent;
 
                 parent.BeginInvoke(new AForm1.writetomainthread2(UpdateTitle), new object[] { DispName });
@@ -203,7 +196,6 @@ namespace DORBENO
            
             try
             {
-                bool flag = false;
                 if (Soc.Connected == false)
                 {
                     return;
@@ -223,14 +215,14 @@ namespace DORBENO
         {
             if (sktpkt == null)
             {
-                parent.BeginInvoke(new SetprogressDelegate(setProgbarMax), new object[] { parent.progressBar1, (Int32)Size });
+                parent.BeginInvoke(new SetprogressDelegate(setProgbarMax), new object[] { parent.progressBar1, Size });
                 sktpkt = new SocketPacket(Soc);
                 sktpkt.fs = fs;
                 sktpkt.parent = parent;
                 sktpkt.Remain = Size;
             }            
 
-            IAsyncResult result = Soc.BeginReceive(sktpkt.dataBuffer, 0, sktpkt.dataBuffer.Length,
+            Soc.BeginReceive(sktpkt.dataBuffer, 0, sktpkt.dataBuffer.Length,
               SocketFlags.None, new AsyncCallback(OnDataReceived), sktpkt);
         }
 
@@ -256,12 +248,9 @@ namespace DORBENO
                     thepacket.Remain -= read;
                     thepacket.fs.Write(thepacket.dataBuffer, 0, read);
 
-                    ProcessThreadCollection processThreads;
-
                     Process[] MyProcesses = Process.GetProcessesByName("DORBENO companion");
                     if (MyProcesses != null && MyProcesses[0].Threads != null)
                     {
-                        processThreads = MyProcesses[0].Threads; //container for threads
                         if (MyProcesses[0].Responding == false)
                         {                            
                             Thread.Sleep(1000);
@@ -269,7 +258,7 @@ namespace DORBENO
                     }
                     try
                     {
-                        thepacket.parent.BeginInvoke(new IncrementDelegate(IncrementProgbarMax), new object[] { thepacket.parent.progressBar1, read });
+                        thepacket.parent.BeginInvoke(new IncrementDelegate(IncrementProgbar), new object[] { thepacket.parent.progressBar1, read });
                     }
                     catch
                     {
@@ -326,7 +315,7 @@ namespace DORBENO
             progressbar1.Maximum = (Int32)size;
         }
 
-        private void IncrementProgbarMax(ProgressBar progressbar1, int amount)
+        private void IncrementProgbar(ProgressBar progressbar1, int amount)
         {
             progressbar1.Increment(amount);
         }

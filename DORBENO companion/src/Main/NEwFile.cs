@@ -12,7 +12,7 @@ namespace DORBENO.Main
         internal ProgressBar progressBar1 = new ProgressBar();
         internal Label lblrec = new Label();
         internal Button btnClose = new Button();
-        internal Socket SEndingSock;
+        internal Socket SendingSock;
 
         public NEwFile()
         {
