@@ -150,7 +150,7 @@ public class DorbenoTests
         global::MD5 md5 = new global::MD5();
         string file = Path.Combine(TempDir(), "abc.txt");
         File.WriteAllText(file, "abc");
-        Assert.Equal("900150983cd24fb0d6963f7d28e17f72", md5.encryptString("abc"));
+        Assert.Equal("900150983cd24fb0d6963f7d28e17f72", md5.Md5String("abc"));
         Assert.Equal("900150983cd24fb0d6963f7d28e17f72", md5.Md5File(file));
         using (File.OpenRead(file)) // open elsewhere for reading only
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", md5.Md5File(file));

@@ -97,13 +97,13 @@ namespace DORBENO
         {
             if (server == 0)
             {
-                GetLocalIP_test_.getip gt2 = new GetLocalIP_test_.getip();
-                return IPAddress.Parse(gt2.Getip());
+                GetLocalIP_test_.getip service = new GetLocalIP_test_.getip();
+                return IPAddress.Parse(service.Getip());
             }
             else if (server == 1)
             {
-                GetLocalIP_test_.getip gt2 = new GetLocalIP_test_.getip();
-                return IPAddress.Parse(gt2.Getip());
+                GetLocalIP_test_.getip service = new GetLocalIP_test_.getip();
+                return IPAddress.Parse(service.Getip());
             }
             else
                 return IPAddress.None;
@@ -170,12 +170,11 @@ namespace DORBENO
             FileStream fs = File.Create(AppDirectory + "\\ServerConn.dat");
             BinaryWriter w = new BinaryWriter(fs);
             IPAddress ipServer;
-            string strServer = ip;
-            if (IPAddress.TryParse(strServer, out ipServer) == false)
+            if (IPAddress.TryParse(ip, out ipServer) == false)
             {
                 MessageBox.Show("Invalid Server IP Address");
             }
-            w.Write(strServer);
+            w.Write(ip);
             w.Close();
             fs.Close();
             
@@ -185,9 +184,9 @@ namespace DORBENO
         {
             FileInfo fi = new FileInfo(AppDirectory + "\\UrlNews.txt");
 
-            StreamReader sw = fi.OpenText();        
-            string Line = sw.ReadLine();
-            sw.Close();
+            StreamReader sr = fi.OpenText();        
+            string Line = sr.ReadLine();
+            sr.Close();
             return Line;        
         }
 
@@ -202,9 +201,9 @@ namespace DORBENO
         {
             FileInfo fi = new FileInfo(AppDirectory + "\\EnterNews.txt");
 
-            StreamReader sw = fi.OpenText();
-            string Line = sw.ReadLine();
-            sw.Close();
+            StreamReader sr = fi.OpenText();
+            string Line = sr.ReadLine();
+            sr.Close();
             return Line;
         }
 

@@ -8,13 +8,13 @@ public class MD5
         public MD5()
         { }
 
-        public string encryptString(string strToEncrypt)
+        public string Md5String(string strToHash)
         {
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
 
-            byte[] bytesToEncrypt = encoding.GetBytes(strToEncrypt);
+            byte[] bytesToHash = encoding.GetBytes(strToHash);
             System.Security.Cryptography.MD5CryptoServiceProvider md5Hasher = new System.Security.Cryptography.MD5CryptoServiceProvider();
-            byte[] hashedBytes = md5Hasher.ComputeHash(bytesToEncrypt);
+            byte[] hashedBytes = md5Hasher.ComputeHash(bytesToHash);
             string strHash = "";
             for (int index = 0; index < hashedBytes.Length; index++)
             {
@@ -28,7 +28,7 @@ public class MD5
             FileStream fs = new FileStream(filepath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             byte[] filedata = new byte[fs.Length];
 
-            fs.Read(filedata, 0, System.Convert.ToInt32(fs.Length.ToString()));
+            fs.Read(filedata, 0, filedata.Length);
 
 
             byte[] hashedBytes = HashByte(filedata);
@@ -49,8 +49,7 @@ public class MD5
 
             MD5CryptoServiceProvider Md5Hasher = new MD5CryptoServiceProvider();
 
-            byte[] hashedBytes = Md5Hasher.ComputeHash(bytes);
-            return hashedBytes;
+            return Md5Hasher.ComputeHash(bytes);
         }
 
         public byte[] HashByte(byte[] bytes, int Algorithm)
