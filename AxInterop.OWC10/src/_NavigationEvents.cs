@@ -14,9 +14,9 @@ namespace AxOWC10
         
         public long button;
         
-        public OWC10.NavigationButtonEnum buttonEnabled;
+        public OWC10.NavButtonEnum buttonEnabled;
         
-        public _NavigationEvent_ButtonClickEvent(long button, OWC10.NavigationButtonEnum buttonEnabled) {
+        public _NavigationEvent_ButtonClickEvent(long button, OWC10.NavButtonEnum buttonEnabled) {
             this.button = button;
             this.buttonEnabled = buttonEnabled;
         }

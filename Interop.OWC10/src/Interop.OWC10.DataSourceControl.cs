@@ -83,10 +83,6 @@ namespace OWC10
     {
     }
 
-    public enum NavigationButtonEnum
-    {
-    }
-
     public enum NotificationType
     {
     }
