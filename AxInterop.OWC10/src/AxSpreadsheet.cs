@@ -1633,8 +1633,7 @@ namespace AxOWC10
             {
                 throw new AxHost.InvalidActiveXStateException("get_International", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object @object = this.ocx.get_International(index);
-            return @object;
+            return this.ocx.get_International(index);
         }
         
         public virtual Range get_Range(object cell1)
@@ -1648,8 +1647,7 @@ namespace AxOWC10
                     Type.Missing};
             Type type = typeof(ISpreadsheet);
             MethodInfo method = type.GetMethod("get_Range");
-            Range range = ((Range)(method.Invoke(this.ocx, argParameters)));
-            return range;
+            return ((Range)(method.Invoke(this.ocx, argParameters)));
         }
         
         public virtual Range get_Range(object cell1, object cell2)
@@ -1658,8 +1656,7 @@ namespace AxOWC10
             {
                 throw new AxHost.InvalidActiveXStateException("get_Range", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Range range = this.ocx.get_Range(cell1, cell2);
-            return range;
+            return this.ocx.get_Range(cell1, cell2);
         }
         
         public virtual void AddIn(object addIn)
@@ -1722,8 +1719,7 @@ namespace AxOWC10
             {
                 throw new AxHost.InvalidActiveXStateException("_Evaluate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object @object = this.ocx._Evaluate(expression);
-            return @object;
+            return this.ocx._Evaluate(expression);
         }
         
         public virtual object Evaluate(object expression)
@@ -1732,8 +1728,7 @@ namespace AxOWC10
             {
                 throw new AxHost.InvalidActiveXStateException("Evaluate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object @object = this.ocx.Evaluate(expression);
-            return @object;
+            return this.ocx.Evaluate(expression);
         }
         
         public virtual void Export()
@@ -1775,8 +1770,7 @@ namespace AxOWC10
             {
                 throw new AxHost.InvalidActiveXStateException("msDataSourceObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object @object = this.ocx.msDataSourceObject(bstr);
-            return @object;
+            return this.ocx.msDataSourceObject(bstr);
         }
         
         public virtual Range RectIntersect(Range range1, Range range2)
@@ -1785,8 +1779,7 @@ namespace AxOWC10
             {
                 throw new AxHost.InvalidActiveXStateException("RectIntersect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Range range = this.ocx.RectIntersect(range1, range2);
-            return range;
+            return this.ocx.RectIntersect(range1, range2);
         }
         
         public virtual Range RectUnion(Range range1, Range range2)
@@ -1795,8 +1788,7 @@ namespace AxOWC10
             {
                 throw new AxHost.InvalidActiveXStateException("RectUnion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            Range range = this.ocx.RectUnion(range1, range2);
-            return range;
+            return this.ocx.RectUnion(range1, range2);
         }
         
         public virtual void Refresh()
