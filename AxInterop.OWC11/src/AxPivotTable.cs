@@ -1653,10 +1653,9 @@ namespace AxMicrosoft.Office.Interop.Owc11
                 throw new AxHost.InvalidActiveXStateException("Copy", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             object[] paramsArray = new object[1];
-            object[] temp0 = paramsArray;
             Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("Copy");
-            methInfo.Invoke(this.ocx, temp0);
+            methInfo.Invoke(this.ocx, paramsArray);
         }
         
         public virtual void Copy(object selection)
@@ -1732,10 +1731,9 @@ namespace AxMicrosoft.Office.Interop.Owc11
             paramsArray[0] = System.Reflection.Missing.Value;
             paramsArray[1] = default(OWC10.PivotArrowModeEnum);
             paramsArray[2] = default(OWC10.PivotCaretPositionEnum);
-            object[] temp0 = paramsArray;
             Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("StartEdit");
-            methInfo.Invoke(this.ocx, temp0);
+            methInfo.Invoke(this.ocx, paramsArray);
         }
         
         public virtual void StartEdit(object initialValue, OWC10.PivotArrowModeEnum arrowMode, OWC10.PivotCaretPositionEnum caretPosition)
@@ -1793,11 +1791,9 @@ namespace AxMicrosoft.Office.Interop.Owc11
             paramsArray[0] = @object;
             paramsArray[1] = id;
             paramsArray[2] = System.Reflection.Missing.Value;
-            object[] temp0 = paramsArray;
             Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("Support");
-            object retVal = ((object)(methInfo.Invoke(this.ocx, temp0)));
-            return retVal;
+            return methInfo.Invoke(this.ocx, paramsArray);
         }
         
         public virtual object Support(object @object, int id, object argument)
@@ -1806,8 +1802,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
             {
                 throw new AxHost.InvalidActiveXStateException("Support", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.ocx.Support(@object, id, argument);
-            return retVal;
+            return this.ocx.Support(@object, id, argument);
         }
         
         public virtual void Export()
@@ -1819,10 +1814,9 @@ namespace AxMicrosoft.Office.Interop.Owc11
             object[] paramsArray = new object[2];
             paramsArray[0] = "";
             paramsArray[1] = OWC10.PivotExportActionEnum.plExportActionOpenInExcel;
-            object[] temp0 = paramsArray;
             Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("Export");
-            methInfo.Invoke(this.ocx, temp0);
+            methInfo.Invoke(this.ocx, paramsArray);
         }
         
         public virtual void Export(string filename, OWC10.PivotExportActionEnum action)
@@ -1852,12 +1846,11 @@ namespace AxMicrosoft.Office.Interop.Owc11
             object[] paramsArray = new object[4];
             paramsArray[0] = "pivot.gif";
             paramsArray[1] = "gif";
-            paramsArray[2] = ((int)(1024));
-            paramsArray[3] = ((int)(1024));
-            object[] temp0 = paramsArray;
+            paramsArray[2] = 1024;
+            paramsArray[3] = 1024;
             Type targetType = typeof(OWC10.IPivotControl);
             System.Reflection.MethodInfo methInfo = targetType.GetMethod("ExportPicture");
-            methInfo.Invoke(this.ocx, temp0);
+            methInfo.Invoke(this.ocx, paramsArray);
         }
         
         public virtual void ExportPicture(string filename, string filterName, int width, int height)
