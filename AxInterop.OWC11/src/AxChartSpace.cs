@@ -1694,8 +1694,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			{
 				throw new AxHost.InvalidActiveXStateException("DropZones",AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			OWC10.ChDropZone returnObject = ocx.DropZones(dz);
-			return returnObject;
+			return ocx.DropZones(dz);
 		}
 		public virtual void FieldListAddTo(object punk, int lPos)
 		{
@@ -1730,8 +1729,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			object[] args = new Object[]{"gif", -1, -1};
 			System.Type t = typeof( OWC10.ChChartSpace );
 			System.Reflection.MethodInfo m=t.GetMethod("GetPicture");
-			object returnObject = m.Invoke(ocx, args);
-			return returnObject;
+			return m.Invoke(ocx, args);
 		}
 		public virtual object GetPicture(string filterName, int width, int height)
 		{
@@ -1739,8 +1737,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPicture",AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object returnObject = ocx.GetPicture(filterName, width, height);
-			return returnObject;
+			return ocx.GetPicture(filterName, width, height);
 		}
 		public virtual void SetSpreadsheetData(string dataReference)
 		{
@@ -1772,8 +1769,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			{
 				throw new AxHost.InvalidActiveXStateException("get_International",AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object returnObject = ocx.get_International(index);
-			return returnObject;
+			return ocx.get_International(index);
 		}
 		public virtual int GetDataSourceIndex(ChartDimensionsEnum dimension)
 		{
@@ -1781,8 +1777,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			{
 				throw new AxHost.InvalidActiveXStateException("GetDataSourceIndex",AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnObject = ocx.GetDataSourceIndex(dimension);
-			return returnObject;
+			return ocx.GetDataSourceIndex(dimension);
 		}
 		public virtual void ClearUndo()
 		{
@@ -1897,8 +1892,7 @@ namespace AxMicrosoft.Office.Interop.Owc11
 			{
 				throw new AxHost.InvalidActiveXStateException("RangeFromPoint",AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object returnObject = ocx.RangeFromPoint(x, y);
-			return returnObject;
+			return ocx.RangeFromPoint(x, y);
 		}
 		#endregion
 
