@@ -361,20 +361,20 @@ namespace OWC10
 		[DispId(1610743873)]
 		void SetData([In] ChartDimensionsEnum Dimension, [In] int DataSourceIndex, [Optional, In, MarshalAs(UnmanagedType.Struct)] object DataReference);
 
-		[TypeLibFunc((short)1), DispId(1610743874)]
+		[TypeLibFunc(1), DispId(1610743874)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetDataReference([In] ChartDimensionsEnum Dimension);
 
-		[TypeLibFunc((short)1), DispId(1610743875)]
+		[TypeLibFunc(1), DispId(1610743875)]
 		int GetDataSourceIndex([In] ChartDimensionsEnum Dimension);
 
-		[TypeLibFunc((short)1), DispId(1610743876)]
+		[TypeLibFunc(1), DispId(1610743876)]
 		void GetData([In] ChartDimensionsEnum Dimension, [MarshalAs(UnmanagedType.Struct)] out object DataSourceIndex, [MarshalAs(UnmanagedType.Struct)] out object DataReference);
 
 		[DispId(1610743877)]
 		int LayerCount
 		{
-			[TypeLibFunc((short)64), DispId(1610743877)]
+			[TypeLibFunc(64), DispId(1610743877)]
 			get;
 		}
 
@@ -413,7 +413,7 @@ namespace OWC10
 		[DispId(1610743884)]
 		int TypeFlags
 		{
-			[TypeLibFunc((short)1), DispId(1610743884)]
+			[TypeLibFunc(1), DispId(1610743884)]
 			get;
 		}
 

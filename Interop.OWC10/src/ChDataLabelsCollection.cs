@@ -6,7 +6,7 @@ using OWC10;
 
 namespace OWC10
 {
-  [TypeLibType((short) 0x10c0)]
+  [TypeLibType(0x10c0)]
   [Guid("F5B39A71-1480-11D3-8549-00C04FAC67D7")]
   [ComImport]
   public interface ChDataLabelsCollection : IEnumerable

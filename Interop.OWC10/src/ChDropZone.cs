@@ -4,7 +4,7 @@ using OWC10;
 
 namespace OWC10
 {
-  [TypeLibType((short) 0x10c0)]
+  [TypeLibType(0x10c0)]
   [Guid("F0706B76-6BB3-11D3-A18A-00C04F612970")]
   [ComImport]
   public interface ChDropZone

@@ -6,7 +6,7 @@ namespace OWC10
 {
   [ComImport]
   [Guid("F5B39AB7-1480-11D3-8549-00C04FAC67D7")]
-  [TypeLibType((short) 0x10c0)]
+  [TypeLibType(0x10c0)]
   public interface ChErrorBarsCollection
   {
     [DispId(0x60020000)]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace OWC10
 {
-    [ComImport, Guid("F5B39ABF-1480-11D3-8549-00C04FAC67D7"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("F5B39ABF-1480-11D3-8549-00C04FAC67D7"), TypeLibType(0x10c0)]
     public interface ChTrendline
     {
         [DispId(0x60020000)]
@@ -43,7 +43,7 @@ namespace OWC10
         ChartSelectionsEnum ObjectType { [DispId(0x60020017), MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("F5B39AC0-1480-11D3-8549-00C04FAC67D7")]
+    [ComImport, TypeLibType(0x10c0), Guid("F5B39AC0-1480-11D3-8549-00C04FAC67D7")]
     public interface ChTrendlines : System.Collections.IEnumerable
     {
         [DispId(0x60020000)]
@@ -52,7 +52,7 @@ namespace OWC10
         ChTrendline this[[In] int Index] { [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0x1451)]
         ChSeries Parent { [DispId(0x1451), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
         [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)]
@@ -62,7 +62,7 @@ namespace OWC10
         void Delete([In] int Index);
     }
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("22C1AB70-4BFF-40FB-95EE-C8CA647833C6")]
+    [ComImport, TypeLibType(0x10c0), Guid("22C1AB70-4BFF-40FB-95EE-C8CA647833C6")]
     public interface ChUserDefinedSelection
     {
         [DispId(0x60020000)]

@@ -3,7 +3,7 @@ namespace OWC10 {
     
     
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4304)))]
+    [global::System.Runtime.InteropServices.TypeLibType(4304)]
     [global::System.Runtime.InteropServices.Guid("7BD180A4-0406-11D3-8549-00C04FAC67D7")]
     public interface FieldListHierarchy {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -85,7 +85,7 @@ namespace OWC10 {
             set;
         }
         
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

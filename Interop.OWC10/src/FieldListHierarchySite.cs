@@ -3,9 +3,9 @@ namespace OWC10 {
     
     
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceType(1)]
     [global::System.Runtime.InteropServices.Guid("FA99DB40-2043-11D3-854E-00C04FAC67D7")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(272)))]
+    [global::System.Runtime.InteropServices.TypeLibType(272)]
     public interface FieldListHierarchySite {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PreSelect(int nNodeId, int nTypeId, int nOldNodeId, int nOldTypeId, out int pfPrevent);

@@ -3,7 +3,7 @@ namespace OWC10 {
     
     
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4304)))]
+    [global::System.Runtime.InteropServices.TypeLibType(4304)]
     [global::System.Runtime.InteropServices.Guid("F7DDE2F0-0895-11D3-8549-00C04FAC67D7")]
     public interface FieldListNode {
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -2,7 +2,7 @@ namespace OWC10 {
     using System;
     
     
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibType(16)]
     [global::System.Runtime.InteropServices.Guid("F5B39B4C-1480-11D3-8549-00C04FAC67D7")]
     public enum FieldListRelationshipTypeEnum {
         flrelNoRel = 0,

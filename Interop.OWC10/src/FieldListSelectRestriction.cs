@@ -1,5 +1,5 @@
 namespace OWC10 {
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibType(16)]
     public enum FieldListSelectRestriction {
         flSRNone = 0,
         flSRParent = 1,

@@ -3,7 +3,7 @@ namespace OWC10 {
     
     
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4304)))]
+    [global::System.Runtime.InteropServices.TypeLibType(4304)]
     [global::System.Runtime.InteropServices.Guid("63F85AD0-1ACC-11D3-854A-00C04FAC67D7")]
     public interface FieldListType {
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -4,10 +4,10 @@ namespace OWC10 {
     
     
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibType(4288)]
     [global::System.Runtime.InteropServices.Guid("F5B39B04-1480-11D3-8549-00C04FAC67D7")]
     public interface Filters : IEnumerable {
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +

@@ -49,12 +49,12 @@ namespace OWC10 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(721)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(65)]
         void Redraw();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(722)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(65)]
         void ReleaseDataPage();
     }
     
@@ -122,25 +122,25 @@ namespace OWC10 {
     }
     
     [Guid("E2AC0C69-7079-11D3-8D01-0050048383A8")]
-    [TypeLibType(((short)(528)))]
+    [TypeLibType(528)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface IOfflineInfo {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(65)]
         void PutServerFilter([MarshalAs(UnmanagedType.LPWStr)] string pwzUrl, [MarshalAs(UnmanagedType.LPWStr)] string pwzServerFilter);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(65)]
         void GetServerFilter([MarshalAs(UnmanagedType.LPWStr)] string pwzUrl, [MarshalAs(UnmanagedType.LPWStr)] ref string pwzServerFilter);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(65)]
         void GetIsPageSubscribed([MarshalAs(UnmanagedType.LPWStr)] string pwzUrl, ref int pfSubscribed);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(65)]
         void GetOfflineXMLFileLocation([MarshalAs(UnmanagedType.BStr)] ref string pbstrPath);
     }
     
@@ -281,7 +281,7 @@ namespace OWC10 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743868)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(64)]
         void LocateDataSource();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -290,7 +290,7 @@ namespace OWC10 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743881)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(64)]
         void DoDragDrop([In()] [MarshalAs(UnmanagedType.Interface)] DropSource Source, [In()] [MarshalAs(UnmanagedType.IDispatch)] object DragItem, [In()] [MarshalAs(UnmanagedType.Interface)] DropTarget Target, [In()] int dwLegalEffect);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -319,12 +319,12 @@ namespace OWC10 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743896)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(64)]
         void CancelDragDrop();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743916)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(1)]
         void OkToBindToControlByName();
         
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ namespace OWC10
     
     
     [ComImport()]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     [GuidAttribute("F5B39AC7-1480-11D3-8549-00C04FAC67D7")]
     [DefaultMemberAttribute("Name")]
     public interface PageField
@@ -93,7 +93,7 @@ namespace OWC10
         }
         
         [DispIdAttribute(9)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GroupingDef MoveGrouping([In()] [MarshalAs(UnmanagedType.BStr)] string GroupingDefDest, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Index);
@@ -129,7 +129,7 @@ namespace OWC10
         {
             [DispIdAttribute(2)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             get;
         }
         
@@ -138,7 +138,7 @@ namespace OWC10
         {
             [DispIdAttribute(3)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             get;
         }
         
@@ -147,41 +147,41 @@ namespace OWC10
         {
             [DispIdAttribute(12)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
         [DispIdAttribute(13)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         bool IsBound();
         
         [DispIdAttribute(14)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Delete();
         
         [DispIdAttribute(15)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(65)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void ValidateTotalType([In()] DscTotalTypeEnum TotalType);
         
         [DispIdAttribute(16)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(65)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string DefaultName();
         
         [DispIdAttribute(17)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(65)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string DefaultCaption();
     }
     
     [ComImport()]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     [GuidAttribute("F5B39AB1-1480-11D3-8549-00C04FAC67D7")]
     public interface PageFields : System.Collections.IEnumerable
     {
@@ -220,7 +220,7 @@ namespace OWC10
         System.Collections.IEnumerator GetEnumerator();
         
         [DispIdAttribute(5)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         PageField AddBroken([MarshalAs(UnmanagedType.Struct)] [In()] object Source, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object FieldType, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Name, [Optional()] [DefaultParameterValue(DscTotalTypeEnum.dscNone)] [In()] DscTotalTypeEnum TotalType, [MarshalAs(UnmanagedType.Struct)] [Optional()] [In()] object Index);
@@ -228,7 +228,7 @@ namespace OWC10
     
     [ComImport()]
     [GuidAttribute("F5B39A70-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     [DefaultMemberAttribute("ManySide")]
     public interface PageRelatedField
     {
@@ -254,7 +254,7 @@ namespace OWC10
     
     [ComImport()]
     [GuidAttribute("F5B39A6F-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface PageRelatedFields : System.Collections.IEnumerable
     {
         
@@ -285,7 +285,7 @@ namespace OWC10
     
     [ComImport()]
     [GuidAttribute("F5B39A6B-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     [DefaultMemberAttribute("Name")]
     public interface PageRelationship
     {
@@ -346,14 +346,14 @@ namespace OWC10
         }
         
         [DispIdAttribute(6)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Delete();
     }
     
     [ComImport()]
     [DefaultMemberAttribute("Name")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     [GuidAttribute("F5B39A9F-1480-11D3-8549-00C04FAC67D7")]
     public interface PageRowsource
     {
@@ -409,25 +409,25 @@ namespace OWC10
         }
         
         [DispIdAttribute(5)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RecordsetDef Promote();
         
         [DispIdAttribute(6)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         bool IsBound();
         
         [DispIdAttribute(7)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Delete();
     }
     
     [ComImport()]
     [GuidAttribute("F5B39AA5-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface PageRowsources : System.Collections.IEnumerable
     {
         
@@ -457,7 +457,7 @@ namespace OWC10
     }
     
     [ComImport()]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     [GuidAttribute("F5B39AB2-1480-11D3-8549-00C04FAC67D7")]
     public interface Pane
     {
@@ -500,12 +500,12 @@ namespace OWC10
     
     [ComImport()]
     [GuidAttribute("F5B39AB5-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface Panes : System.Collections.IEnumerable
     {
         
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(1)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a" +
@@ -550,7 +550,7 @@ namespace OWC10
     
     [ComImport()]
     [DefaultMemberAttribute("Name")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     [GuidAttribute("F5B39B0F-1480-11D3-8549-00C04FAC67D7")]
     public interface ParameterValue
     {
@@ -569,12 +569,12 @@ namespace OWC10
         {
             [DispIdAttribute(1)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [DispIdAttribute(1)]
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
             set;

@@ -9,7 +9,7 @@ namespace OWC10
     // 
     // Interface ParameterValues
     [Guid("F5B39AFF-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibType((short) 4288)]
+    [TypeLibType(4288)]
     [ComImport]
     public interface ParameterValues : System.Collections.IEnumerable
     {
@@ -51,7 +51,7 @@ namespace OWC10
     // Interface PivotAggregate
     [DefaultMember("Value")]
     [Guid("F5B39A78-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibType((short) 4288)]
+    [TypeLibType(4288)]
     [ComImport]
     public interface PivotAggregate
     {
@@ -105,7 +105,7 @@ namespace OWC10
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x60020005)]
-            [TypeLibFunc((short) 64)]
+            [TypeLibFunc(64)]
             get;
         }
 
@@ -114,7 +114,7 @@ namespace OWC10
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x60020006)]
-            [TypeLibFunc((short) 64)]
+            [TypeLibFunc(64)]
             get;
         }
 
@@ -123,7 +123,7 @@ namespace OWC10
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x60020007)]
-            [TypeLibFunc((short) 64)]
+            [TypeLibFunc(64)]
             get;
         }
 
@@ -132,7 +132,7 @@ namespace OWC10
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x60020008)]
-            [TypeLibFunc((short) 64)]
+            [TypeLibFunc(64)]
             get;
         }
 
@@ -160,7 +160,7 @@ namespace OWC10
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Struct)]
             [DispId(0x6002000b)]
-            [TypeLibFunc((short) 64)]
+            [TypeLibFunc(64)]
             get;
         }
 
@@ -170,7 +170,7 @@ namespace OWC10
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Struct)]
             [DispId(0x6002000c)]
-            [TypeLibFunc((short) 64)]
+            [TypeLibFunc(64)]
             get;
         }
     }
@@ -178,7 +178,7 @@ namespace OWC10
     // 
     // Interface PivotAggregates
     [Guid("F5B39A77-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibType((short) 4288)]
+    [TypeLibType(4288)]
     [ComImport]
     public interface PivotAggregates : System.Collections.IEnumerable
     {
@@ -203,7 +203,7 @@ namespace OWC10
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return:MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie="")]
         [DispId(-4)]
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(1)]
         System.Collections.IEnumerator GetEnumerator();
     }
 
@@ -218,7 +218,7 @@ namespace OWC10
     // 
     // Interface PivotAxis
     [Guid("F5B39B2B-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     [ComImport]
     public interface PivotAxis
     {
@@ -256,7 +256,7 @@ namespace OWC10
 
     // 
     // Interface PivotAxisMember
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     [Guid("1D40A583-EBA2-11D2-8F35-00600893B533")]
     [ComImport]
     public interface PivotAxisMember : PivotMember
@@ -536,7 +536,7 @@ namespace OWC10
 
     // 
     // Interface PivotAxisMembers
-    [TypeLibType((short) 4288)]
+    [TypeLibType(4288)]
     [Guid("30971540-EEB8-11D2-8F35-00600893B533")]
     [ComImport]
     public interface PivotAxisMembers : System.Collections.IEnumerable
@@ -562,7 +562,7 @@ namespace OWC10
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return:MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", MarshalCookie="")]
         [DispId(-4)]
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(1)]
         System.Collections.IEnumerator GetEnumerator();
     }
 

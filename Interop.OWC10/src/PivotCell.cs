@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using ADODB;
-namespace OWC10 { [ComImport] [Guid("F5B39B31-1480-11D3-8549-00C04FAC67D7")] [TypeLibType((short)4288)] public interface PivotCell
+namespace OWC10 { [ComImport] [Guid("F5B39B31-1480-11D3-8549-00C04FAC67D7")] [TypeLibType(4288)] public interface PivotCell
     {
         [DispId(1610743808)]
         PivotAggregates Aggregates {[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743808)][return: MarshalAs(UnmanagedType.Interface)]get; }

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-namespace OWC10 { [ComImport] [Guid("73F4D511-C851-11D2-8F2D-00600893B533")] [TypeLibType((short)4304)] public interface PivotClassFactory
+namespace OWC10 { [ComImport] [Guid("73F4D511-C851-11D2-8F2D-00600893B533")] [TypeLibType(4304)] public interface PivotClassFactory
     {
         [IndexerName("NewDetailCell")]
         [DispId(1610743808)]

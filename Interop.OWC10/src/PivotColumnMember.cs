@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
-namespace OWC10 { [ComImport] [Guid("1D40A585-EBA2-11D2-8F35-00600893B533")] [TypeLibType((short)4288)] public interface PivotColumnMember : PivotAxisMember
+namespace OWC10 { [ComImport] [Guid("1D40A585-EBA2-11D2-8F35-00600893B533")] [TypeLibType(4288)] public interface PivotColumnMember : PivotAxisMember
     {
         [DispId(1610743808)]
         PivotView View {[MethodImpl(MethodImplOptions.InternalCall)][DispId(1610743808)][return: MarshalAs(UnmanagedType.Interface)]get; }

@@ -28,7 +28,7 @@ namespace OWC10
     /// </summary>
     [ComImport()]
     [Guid("f5b39b48-1480-11d3-8549-00c04fac67d7")]
-    [TypeLibType((short) (0x0040 | 0x0080 | 0x1000))]
+    [TypeLibType(0x0040 | 0x0080 | 0x1000)]
     [DefaultMember("Value")]
     public interface PivotDetailCell
     {
@@ -121,7 +121,7 @@ namespace OWC10
     /// </summary>
     [ComImport()]
     [Guid("f5b39b47-1480-11d3-8549-00c04fac67d7")]
-    [TypeLibType((short) (0x0040 | 0x0080 | 0x1000))]
+    [TypeLibType(0x0040 | 0x0080 | 0x1000)]
     public interface PivotDetailRange
     {
         [DispId(0x60020000)]
@@ -149,7 +149,7 @@ namespace OWC10
         PivotFields Fields
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short) 65)]
+            [TypeLibFunc(65)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }

@@ -2,7 +2,7 @@ namespace OWC10 {
     using System.Runtime.InteropServices;
     using System;
     
-    [ComImport(), Guid("F5B39B2F-1480-11D3-8549-00C04FAC67D7"), TypeLibType((short)4288)]
+    [ComImport(), Guid("F5B39B2F-1480-11D3-8549-00C04FAC67D7"), TypeLibType(4288)]
     public interface PivotTotal {
         
         [DispId(1610743808)]
@@ -133,7 +133,7 @@ namespace OWC10 {
     }
 
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)4288)]
+    [System.Runtime.InteropServices.TypeLibType(4288)]
     [System.Runtime.InteropServices.Guid("F5B39B2E-1480-11D3-8549-00C04FAC67D7")]
     public interface PivotTotals : System.Collections.IEnumerable
     {
@@ -153,7 +153,7 @@ namespace OWC10 {
         }
         
         [System.Runtime.InteropServices.DispId(-4)]
-        [System.Runtime.InteropServices.TypeLibFunc((short)0x0001)]
+        [System.Runtime.InteropServices.TypeLibFunc(0x0001)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d" +
             "50a3a")]

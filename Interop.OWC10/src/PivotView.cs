@@ -100,7 +100,7 @@ namespace OWC10
     /// Defines methods and properties that can be used to control the appearance and behavior of a control.
     /// </summary>
     [Guid("F5B39B29-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibType((short) 4288)]
+    [TypeLibType(4288)]
     [ComImport]
     public interface PivotView
     {
@@ -539,7 +539,7 @@ namespace OWC10
         /// <para> TRUE means to use the formatting provided with the provider. The default value FALSE. </para>
         /// </returns>
         [DispId(1610743858)]
-        bool UseProviderFormatting { [DispId(1610743858), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743858), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        bool UseProviderFormatting { [DispId(1610743858), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743858), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// Returns/sets a value specifying which details to expand in the PivotTable control.
@@ -708,7 +708,7 @@ namespace OWC10
         /// <para> Read/write . </para>
         /// </returns>
         [DispId(1610743879)]
-        bool DisplayCellColor { [DispId(1610743879), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743879), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        bool DisplayCellColor { [DispId(1610743879), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1610743879), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
 
         /// <summary>
         /// Returns/sets a value that indicates whether to filter empty intersections of members.
@@ -746,7 +746,7 @@ namespace OWC10
     /// Represents a popup menu of the control.
     /// </summary>
     [Guid("04B21422-1F84-4DD3-8CD6-1C6ECC68E521")]
-    [TypeLibType((short) 4304)]
+    [TypeLibType(4304)]
     [ComImport]
     public interface PopupMenu
     {

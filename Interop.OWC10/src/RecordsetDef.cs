@@ -10,7 +10,7 @@ namespace OWC10 {
     
     [ComImportAttribute()]
     [GuidAttribute("F5B39A9D-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface RecordsetDef {
         
         [IndexerNameAttribute("ShapeText")]
@@ -20,7 +20,7 @@ namespace OWC10 {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(12)]
             [return: MarshalAs(UnmanagedType.BStr)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             get;
         }
         
@@ -49,11 +49,11 @@ namespace OWC10 {
         bool DataEntry {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(2)]
-            [TypeLibFuncAttribute(((short)(65)))]
+            [TypeLibFuncAttribute(65)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(2)]
-            [TypeLibFuncAttribute(((short)(65)))]
+            [TypeLibFuncAttribute(65)]
             [param: In()]
             set;
         }
@@ -105,7 +105,7 @@ namespace OWC10 {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(10)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RecordsetDef Demote();
         
@@ -135,7 +135,7 @@ namespace OWC10 {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(15)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         void Delete();
         
         [DispIdAttribute(16)]
@@ -167,7 +167,7 @@ namespace OWC10 {
     
     [ComImportAttribute()]
     [GuidAttribute("F5B39AA2-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface RecordsetDefs : IEnumerable {
         
         [DispIdAttribute(0)]
@@ -200,7 +200,7 @@ namespace OWC10 {
         [DispIdAttribute(4)]
         void Delete([InAttribute()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [DispIdAttribute(-4)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
@@ -209,7 +209,7 @@ namespace OWC10 {
         new System.Collections.IEnumerator GetEnumerator();
     }
     
-    [TypeLibTypeAttribute(((short)(16)))]
+    [TypeLibTypeAttribute(16)]
     [GuidAttribute("679E8312-7AE4-11D3-8D0A-00500486BAD1")]
     public enum RefreshType {
         
@@ -220,7 +220,7 @@ namespace OWC10 {
     
     [ComImportAttribute()]
     [GuidAttribute("30C37029-25CD-11D4-8D9D-00500483860C")]
-    [TypeLibTypeAttribute(((short)(4304)))]
+    [TypeLibTypeAttribute(4304)]
     [DefaultMemberAttribute("Name")]
     public interface SchemaDiagram {
         
@@ -242,7 +242,7 @@ namespace OWC10 {
     }
     
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4304)))]
+    [TypeLibTypeAttribute(4304)]
     [GuidAttribute("30C37028-25CD-11D4-8D9D-00500483860C")]
     public interface SchemaDiagrams : IEnumerable {
         
@@ -262,7 +262,7 @@ namespace OWC10 {
             get;
         }
         
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [DispIdAttribute(-4)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
@@ -273,7 +273,7 @@ namespace OWC10 {
     
     [ComImportAttribute()]
     [GuidAttribute("F5B39A67-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     [DefaultMemberAttribute("Name")]
     public interface SchemaField {
         
@@ -316,25 +316,25 @@ namespace OWC10 {
         bool IsKey {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(7)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(7)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             [param: In()]
             set;
         }
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(8)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         void Delete();
         
         [DispIdAttribute(9)]
         bool IsRenamed {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(9)]
-            [TypeLibFuncAttribute(((short)(65)))]
+            [TypeLibFuncAttribute(65)]
             get;
         }
         
@@ -357,7 +357,7 @@ namespace OWC10 {
         string BaseTableName {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(12)]
-            [TypeLibFuncAttribute(((short)(65)))]
+            [TypeLibFuncAttribute(65)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -366,7 +366,7 @@ namespace OWC10 {
         string BaseColumnName {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(13)]
-            [TypeLibFuncAttribute(((short)(65)))]
+            [TypeLibFuncAttribute(65)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -374,7 +374,7 @@ namespace OWC10 {
     
     [ComImportAttribute()]
     [GuidAttribute("F5B39AA3-1480-11D3-8549-00C04FAC67D7")]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     public interface SchemaFields : IEnumerable {
         
         [DispIdAttribute(0)]
@@ -403,7 +403,7 @@ namespace OWC10 {
         void Delete([InAttribute()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
@@ -412,7 +412,7 @@ namespace OWC10 {
     }
     
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(4288)]
     [GuidAttribute("F5B39A89-1480-11D3-8549-00C04FAC67D7")]
     [DefaultMemberAttribute("Name")]
     public interface SchemaParameter : SchemaField {
@@ -456,17 +456,17 @@ namespace OWC10 {
         bool IsKey {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(7)]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             get;
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(7)]
             [param: In()]
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(64)]
             set;
         }
         
         [DispIdAttribute(8)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(64)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Delete();
         
@@ -474,7 +474,7 @@ namespace OWC10 {
         bool IsRenamed {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(9)]
-            [TypeLibFuncAttribute(((short)(65)))]
+            [TypeLibFuncAttribute(65)]
             get;
         }
         
@@ -497,7 +497,7 @@ namespace OWC10 {
         string BaseTableName {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(12)]
-            [TypeLibFuncAttribute(((short)(65)))]
+            [TypeLibFuncAttribute(65)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
@@ -506,7 +506,7 @@ namespace OWC10 {
         string BaseColumnName {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispIdAttribute(13)]
-            [TypeLibFuncAttribute(((short)(65)))]
+            [TypeLibFuncAttribute(65)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }

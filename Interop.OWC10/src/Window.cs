@@ -3,7 +3,7 @@ namespace OWC10 {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F5B39BAA-1480-11D3-8549-00C04FAC67D7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface Window {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
@@ -58,10 +58,10 @@ namespace OWC10 {
         bool DisplayColumnHeadings {
             [System.Runtime.InteropServices.DispIdAttribute(1013)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1013)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
@@ -81,11 +81,11 @@ namespace OWC10 {
         [System.Runtime.InteropServices.DispIdAttribute(1015)]
         bool DisplayGridlines {
             [System.Runtime.InteropServices.DispIdAttribute(1015)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1015)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
@@ -94,11 +94,11 @@ namespace OWC10 {
         [System.Runtime.InteropServices.DispIdAttribute(1016)]
         bool DisplayHeadings {
             [System.Runtime.InteropServices.DispIdAttribute(1016)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1016)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
@@ -107,11 +107,11 @@ namespace OWC10 {
         [System.Runtime.InteropServices.DispIdAttribute(1017)]
         bool DisplayHorizontalScrollBar {
             [System.Runtime.InteropServices.DispIdAttribute(1017)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1017)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
@@ -120,11 +120,11 @@ namespace OWC10 {
         [System.Runtime.InteropServices.DispIdAttribute(1019)]
         bool DisplayRowHeadings {
             [System.Runtime.InteropServices.DispIdAttribute(1019)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1019)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
@@ -133,11 +133,11 @@ namespace OWC10 {
         [System.Runtime.InteropServices.DispIdAttribute(1021)]
         bool DisplayVerticalScrollBar {
             [System.Runtime.InteropServices.DispIdAttribute(1021)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1021)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(4)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(4)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
@@ -441,7 +441,7 @@ namespace OWC10 {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F5B39BAB-1480-11D3-8549-00C04FAC67D7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface Windows : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
@@ -476,7 +476,7 @@ namespace OWC10 {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +

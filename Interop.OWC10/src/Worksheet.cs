@@ -7,7 +7,7 @@ namespace OWC10 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("F5B39A88-1480-11D3-8549-00C04FAC67D7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface Worksheet {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
@@ -27,12 +27,12 @@ namespace OWC10 {
         void Delete();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DumpStringTable();
         
         [System.Runtime.InteropServices.DispIdAttribute(-5)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(1024)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object _Evaluate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Expression);
@@ -325,11 +325,11 @@ namespace OWC10 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("F5B39BA8-1480-11D3-8549-00C04FAC67D7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface Worksheets : System.Collections.IEnumerable {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(1)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         new System.Collections.IEnumerator GetEnumerator();

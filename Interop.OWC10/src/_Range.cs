@@ -1,6 +1,6 @@
 namespace OWC10 {
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short) (4288)))]
+    [System.Runtime.InteropServices.TypeLibType(4288)]
     [System.Runtime.InteropServices.Guid("F5B39B05-1480-11D3-8549-00C04FAC67D7")]
     public interface _Range : System.Collections.IEnumerable {
         
@@ -111,7 +111,7 @@ namespace OWC10 {
         [System.Runtime.InteropServices.DispId(1701)]
         void UnMerge();
         
-        [System.Runtime.InteropServices.TypeLibFunc(((short) (1)))]
+        [System.Runtime.InteropServices.TypeLibFunc(1)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(-4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2" +
