@@ -262,7 +262,7 @@ namespace OWC10
     public interface PivotAxisMember : PivotMember
     {
         [DispId(0x60020000)]
-        new PivotView View
+        PivotView View
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -271,7 +271,7 @@ namespace OWC10
         }
 
         [DispId(0x60020001)]
-        new PivotMembers ChildMembers
+        PivotMembers ChildMembers
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -280,7 +280,7 @@ namespace OWC10
         }
 
         [DispId(0x60020002)]
-        new PivotMember ParentMember
+        PivotMember ParentMember
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -290,7 +290,7 @@ namespace OWC10
 
         [IndexerName("FindMember")]
         [DispId(0x60020003)]
-        new PivotMember this[[In][MarshalAs(UnmanagedType.BStr)] 
+        PivotMember this[[In][MarshalAs(UnmanagedType.BStr)] 
 		string Path, [In] PivotMemberFindFormatEnum Format]
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -300,7 +300,7 @@ namespace OWC10
         }
 
         [DispId(0x1787)]
-        new string Name
+        string Name
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.BStr)]
@@ -309,7 +309,7 @@ namespace OWC10
         }
 
         [DispId(0x178c)]
-        new string Caption
+        string Caption
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.BStr)]
@@ -318,7 +318,7 @@ namespace OWC10
         }
 
         [DispId(0x60020006)]
-        new object Value
+        object Value
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Struct)]
@@ -327,7 +327,7 @@ namespace OWC10
         }
 
         [DispId(0x1786)]
-        new string UniqueName
+        string UniqueName
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.BStr)]
@@ -336,7 +336,7 @@ namespace OWC10
         }
 
         [DispId(0x60020008)]
-        new PivotField Field
+        PivotField Field
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -348,10 +348,10 @@ namespace OWC10
         [SpecialName]
         [DispId(0x60020009)]
         [return:MarshalAs(UnmanagedType.BStr)]
-        new string get_Path([In] PivotMemberFindFormatEnum Format);
+        string get_Path([In] PivotMemberFindFormatEnum Format);
 
         [DispId(0x6002000a)]
-        new object TimeValue
+        object TimeValue
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Struct)]
@@ -360,7 +360,7 @@ namespace OWC10
         }
 
         [DispId(0x6002000b)]
-        new bool IsValid
+        bool IsValid
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x6002000b)]
@@ -368,7 +368,7 @@ namespace OWC10
         }
 
         [DispId(0x6002000c)]
-        new PivotMemberCustomGroupTypeEnum CustomGroupType
+        PivotMemberCustomGroupTypeEnum CustomGroupType
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x6002000c)]
@@ -376,7 +376,7 @@ namespace OWC10
         }
 
         [DispId(0x60030000)]
-        new PivotAxisMembers ChildAxisMembers
+        PivotAxisMembers ChildAxisMembers
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -385,7 +385,7 @@ namespace OWC10
         }
 
         [DispId(0x60030001)]
-        new PivotAxisMember ParentAxisMember
+        PivotAxisMember ParentAxisMember
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -397,11 +397,11 @@ namespace OWC10
         [SpecialName]
         [DispId(0x60030002)]
         [return:MarshalAs(UnmanagedType.Interface)]
-        new PivotAxisMember get_FindAxisMember([In][MarshalAs(UnmanagedType.BStr)] 
+        PivotAxisMember get_FindAxisMember([In][MarshalAs(UnmanagedType.BStr)] 
 		string Path, [In] PivotMemberFindFormatEnum Format);
 
         [DispId(0x60030003)]
-        new PivotAxisMember TotalMember
+        PivotAxisMember TotalMember
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -410,7 +410,7 @@ namespace OWC10
         }
 
         [DispId(0x60030004)]
-        new PivotResultGroupAxis Axis
+        PivotResultGroupAxis Axis
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -419,7 +419,7 @@ namespace OWC10
         }
 
         [DispId(0x60030005)]
-        new bool Expanded
+        bool Expanded
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x60030005)]
@@ -431,7 +431,7 @@ namespace OWC10
         }
 
         [DispId(0x60030007)]
-        new int Top
+        int Top
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x60030007)]
@@ -439,7 +439,7 @@ namespace OWC10
         }
 
         [DispId(0x60030008)]
-        new int Left
+        int Left
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x60030008)]
@@ -447,7 +447,7 @@ namespace OWC10
         }
 
         [DispId(0x60030009)]
-        new int Width
+        int Width
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x60030009)]
@@ -459,7 +459,7 @@ namespace OWC10
         }
 
         [DispId(0x6003000b)]
-        new int Height
+        int Height
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x6003000b)]
@@ -471,7 +471,7 @@ namespace OWC10
         }
 
         [DispId(0x6003000d)]
-        new bool AutoFit
+        bool AutoFit
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x6003000d)]
@@ -483,7 +483,7 @@ namespace OWC10
         }
 
         [DispId(0x6003000f)]
-        new PivotHyperlink Hyperlink
+        PivotHyperlink Hyperlink
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -492,7 +492,7 @@ namespace OWC10
         }
 
         [DispId(0x60030010)]
-        new PivotResultMemberProperties MemberProperties
+        PivotResultMemberProperties MemberProperties
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -501,7 +501,7 @@ namespace OWC10
         }
 
         [DispId(0x60030011)]
-        new PivotResultGroupField GroupField
+        PivotResultGroupField GroupField
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
@@ -511,13 +511,13 @@ namespace OWC10
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(0x60030012)]
-        new void ShowDetails();
+        void ShowDetails();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(0x60030013)]
         void HideDetails();
 
         [DispId(0x60030014)]
-        new bool IsTotal
+        bool IsTotal
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [DispId(0x60030014)]
@@ -525,7 +525,7 @@ namespace OWC10
         }
 
         [DispId(0x60030015)]
-        new PivotMember SourceMember
+        PivotMember SourceMember
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [return:MarshalAs(UnmanagedType.Interface)]
