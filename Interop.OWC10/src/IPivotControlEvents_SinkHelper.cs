@@ -235,9 +235,9 @@ namespace OWC10 {
             }
         }
         
-        public void BeforeScreenTip(ByRef tipText, object hoveredObject) {
+        public void BeforeScreenTip(ByRef screenTipText, object sourceObject) {
             if ((this.m_BeforeScreenTipDelegate != null)) {
-                this.m_BeforeScreenTipDelegate(tipText, hoveredObject);
+                this.m_BeforeScreenTipDelegate(screenTipText, sourceObject);
             }
         }
         

@@ -32,11 +32,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void Current(DSCEventInfo a)
+        public void Current(DSCEventInfo dscEventInfo)
         {
             if (m_CurrentDelegate != null)
             {
-                m_CurrentDelegate(a);
+                m_CurrentDelegate(dscEventInfo);
                 return;
             }
         }
@@ -44,11 +44,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeExpand(DSCEventInfo a)
+        public void BeforeExpand(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeExpandDelegate != null)
             {
-                m_BeforeExpandDelegate(a);
+                m_BeforeExpandDelegate(dscEventInfo);
                 return;
             }
         }
@@ -56,11 +56,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeCollapse(DSCEventInfo a)
+        public void BeforeCollapse(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeCollapseDelegate != null)
             {
-                m_BeforeCollapseDelegate(a);
+                m_BeforeCollapseDelegate(dscEventInfo);
                 return;
             }
         }
@@ -68,11 +68,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeFirstPage(DSCEventInfo a)
+        public void BeforeFirstPage(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeFirstPageDelegate != null)
             {
-                m_BeforeFirstPageDelegate(a);
+                m_BeforeFirstPageDelegate(dscEventInfo);
                 return;
             }
         }
@@ -80,11 +80,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforePreviousPage(DSCEventInfo a)
+        public void BeforePreviousPage(DSCEventInfo dscEventInfo)
         {
             if (m_BeforePreviousPageDelegate != null)
             {
-                m_BeforePreviousPageDelegate(a);
+                m_BeforePreviousPageDelegate(dscEventInfo);
                 return;
             }
         }
@@ -92,11 +92,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeNextPage(DSCEventInfo a)
+        public void BeforeNextPage(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeNextPageDelegate != null)
             {
-                m_BeforeNextPageDelegate(a);
+                m_BeforeNextPageDelegate(dscEventInfo);
                 return;
             }
         }
@@ -104,11 +104,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeLastPage(DSCEventInfo a)
+        public void BeforeLastPage(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeLastPageDelegate != null)
             {
-                m_BeforeLastPageDelegate(a);
+                m_BeforeLastPageDelegate(dscEventInfo);
                 return;
             }
         }
@@ -116,11 +116,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void DataError(DSCEventInfo a)
+        public void DataError(DSCEventInfo dscEventInfo)
         {
             if (m_DataErrorDelegate != null)
             {
-                m_DataErrorDelegate(a);
+                m_DataErrorDelegate(dscEventInfo);
                 return;
             }
         }
@@ -128,11 +128,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void DataPageComplete(DSCEventInfo a)
+        public void DataPageComplete(DSCEventInfo dscEventInfo)
         {
             if (m_DataPageCompleteDelegate != null)
             {
-                m_DataPageCompleteDelegate(a);
+                m_DataPageCompleteDelegate(dscEventInfo);
                 return;
             }
         }
@@ -140,11 +140,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeInitialBind(DSCEventInfo a)
+        public void BeforeInitialBind(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeInitialBindDelegate != null)
             {
-                m_BeforeInitialBindDelegate(a);
+                m_BeforeInitialBindDelegate(dscEventInfo);
                 return;
             }
         }
@@ -152,11 +152,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void RecordsetSaveProgress(DSCEventInfo a)
+        public void RecordsetSaveProgress(DSCEventInfo dscEventInfo)
         {
             if (m_RecordsetSaveProgressDelegate != null)
             {
-                m_RecordsetSaveProgressDelegate(a);
+                m_RecordsetSaveProgressDelegate(dscEventInfo);
                 return;
             }
         }
@@ -164,11 +164,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void AfterDelete(DSCEventInfo a)
+        public void AfterDelete(DSCEventInfo dscEventInfo)
         {
             if (m_AfterDeleteDelegate != null)
             {
-                m_AfterDeleteDelegate(a);
+                m_AfterDeleteDelegate(dscEventInfo);
                 return;
             }
         }
@@ -176,11 +176,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void AfterInsert(DSCEventInfo a)
+        public void AfterInsert(DSCEventInfo dscEventInfo)
         {
             if (m_AfterInsertDelegate != null)
             {
-                m_AfterInsertDelegate(a);
+                m_AfterInsertDelegate(dscEventInfo);
                 return;
             }
         }
@@ -188,11 +188,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void AfterUpdate(DSCEventInfo a)
+        public void AfterUpdate(DSCEventInfo dscEventInfo)
         {
             if (m_AfterUpdateDelegate != null)
             {
-                m_AfterUpdateDelegate(a);
+                m_AfterUpdateDelegate(dscEventInfo);
                 return;
             }
         }
@@ -200,11 +200,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeDelete(DSCEventInfo a)
+        public void BeforeDelete(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeDeleteDelegate != null)
             {
-                m_BeforeDeleteDelegate(a);
+                m_BeforeDeleteDelegate(dscEventInfo);
                 return;
             }
         }
@@ -212,11 +212,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeInsert(DSCEventInfo a)
+        public void BeforeInsert(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeInsertDelegate != null)
             {
-                m_BeforeInsertDelegate(a);
+                m_BeforeInsertDelegate(dscEventInfo);
                 return;
             }
         }
@@ -224,11 +224,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeOverwrite(DSCEventInfo a)
+        public void BeforeOverwrite(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeOverwriteDelegate != null)
             {
-                m_BeforeOverwriteDelegate(a);
+                m_BeforeOverwriteDelegate(dscEventInfo);
                 return;
             }
         }
@@ -236,11 +236,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void BeforeUpdate(DSCEventInfo a)
+        public void BeforeUpdate(DSCEventInfo dscEventInfo)
         {
             if (m_BeforeUpdateDelegate != null)
             {
-                m_BeforeUpdateDelegate(a);
+                m_BeforeUpdateDelegate(dscEventInfo);
                 return;
             }
         }
@@ -248,11 +248,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void Dirty(DSCEventInfo a)
+        public void Dirty(DSCEventInfo dscEventInfo)
         {
             if (m_DirtyDelegate != null)
             {
-                m_DirtyDelegate(a);
+                m_DirtyDelegate(dscEventInfo);
                 return;
             }
         }
@@ -260,11 +260,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void RecordExit(DSCEventInfo a)
+        public void RecordExit(DSCEventInfo dscEventInfo)
         {
             if (m_RecordExitDelegate != null)
             {
-                m_RecordExitDelegate(a);
+                m_RecordExitDelegate(dscEventInfo);
                 return;
             }
         }
@@ -272,11 +272,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void Undo(DSCEventInfo a)
+        public void Undo(DSCEventInfo dscEventInfo)
         {
             if (m_UndoDelegate != null)
             {
-                m_UndoDelegate(a);
+                m_UndoDelegate(dscEventInfo);
                 return;
             }
         }
@@ -284,11 +284,11 @@ namespace OWC10
         /// <summary>
         /// SinkHelper for _DataSourceControlEvent
         /// </summary>
-        public void Focus(DSCEventInfo a)
+        public void Focus(DSCEventInfo dscEventInfo)
         {
             if (m_FocusDelegate != null)
             {
-                m_FocusDelegate(a);
+                m_FocusDelegate(dscEventInfo);
                 return;
             }
         }
