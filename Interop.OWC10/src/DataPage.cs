@@ -1,6 +1,5 @@
 namespace OWC10
 {
-    using p = global::System;
 
 
     /// <summary>
