@@ -1,9 +1,11 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -96,6 +98,37 @@ public class DorbenoTests
             }
             Assert.Equal("Cancel", window.btnClose.Text);
             File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close(); // the transfer has closed it
+        }
+    }
+
+    [DllImport("libc")]
+    static extern int readlink(string path, byte[] buffer, int size);
+
+    // The receiver resets the connection: the sender stops and lets go of the file.
+    [Fact]
+    public void SendCutOffLetsGoOfTheFile()
+    {
+        string sent = Path.Combine(TempDir(), "in.bin");
+        File.WriteAllBytes(sent, new byte[20000]);
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        Process sender = Mono("DORBENO companion.exe", "send bob \"" + sent + "\" 127.0.0.1 " + ((IPEndPoint)listener.LocalEndpoint).Port);
+        try
+        {
+            Socket peer = listener.AcceptSocket();
+            peer.LingerState = new LingerOption(true, 0);
+            peer.Close();
+            byte[] target = new byte[4096];
+            Func<bool> open = () => Directory.GetFiles("/proc/" + sender.Id + "/fd").Any(fd => Encoding.UTF8.GetString(target, 0, Math.Max(0, readlink(fd, target, target.Length))) == sent);
+            for (int i = 0; i < 50 && !open(); i++) // until the sender opens it
+                Thread.Sleep(100);
+            for (int i = 0; i < 150 && open(); i++)
+                Thread.Sleep(100);
+            Assert.False(open());
+        }
+        finally
+        {
+            sender.Kill();
         }
     }
 

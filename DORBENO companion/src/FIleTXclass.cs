@@ -101,12 +101,20 @@ namespace DORBENO
                             {
                                 break;
                             }
+                            if (Soc.Connected == false)
+                            {
+                                fs.Close();
+                                Soc.Close();
+                                break;
+                            }
 
                             Soc.BeginSend(buffer, 0, read,
                                 SocketFlags.None, new AsyncCallback(FileReadCallback), extra);
                         }
                         catch (SocketException err)
                         {
+                            fs.Close();
+                            Soc.Close();
                             MessageBox.Show(err.Message);
                             break;
                         }
@@ -114,7 +122,8 @@ namespace DORBENO
                     else
                     {
                         //done
-                        Fileprog_e.BeginInvoke(new SendDone(SendDoneMethod), new object[] { extra[0] });
+                        if (Soc.Connected)
+                            Fileprog_e.BeginInvoke(new SendDone(SendDoneMethod), new object[] { extra[0] });
                         fs.Close();
                         Soc.Close(5);
                         flag = true;
@@ -159,6 +168,10 @@ namespace DORBENO
                 {
                     Fileprog.progressBar1.BeginInvoke(new IncrementDelegate(IncrementSender), new object[]{Fileprog.progressBar1, datasent});
                 }
+            }
+            catch (SocketException err)
+            {
+                MessageBox.Show(err.Message);
             }
             catch
             {
