@@ -73,7 +73,7 @@ public class DorbenoTests
         }
     }
 
-    // The sender stops before the file's 1000 bytes: it closes the connection, or the connection fails.
+    // The sender stops before the file's 1000 bytes: it closes the connection, or the connection fails; or there is no connection.
     [Fact]
     public void ReceiveCutOffIsNotShownAsReceivedAndLetsGoOfTheFile()
     {
@@ -99,6 +99,11 @@ public class DorbenoTests
             Assert.Equal("Cancel", window.btnClose.Text);
             File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close(); // the transfer has closed it
         }
+        NEwFile unconnected = new NEwFile();
+        IntPtr unconnectedHandle = unconnected.Handle;
+        string never = Path.Combine(TempDir(), "out.bin");
+        new FIleTXclass().RecFile("alice", never, 1000, new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp), unconnected);
+        File.Open(never, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
     }
 
     [DllImport("libc")]

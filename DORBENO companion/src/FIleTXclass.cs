@@ -211,6 +211,7 @@ namespace DORBENO
             {
                 if (Soc.Connected == false)
                 {
+                    fs.Close();
                     return;
                 }
                 byte[] buffer = new byte[1024];
@@ -220,6 +221,7 @@ namespace DORBENO
             }
             catch (Exception err)
             {
+                fs.Close();
                 MessageBox.Show(err.ToString());
             }
         }
