@@ -21,7 +21,7 @@ namespace DORBENO
         [MTAThread]
         internal void SendFile(string Receiver, string Filename, Socket Soc, fileprogress prgform)
         {
-
+            curSock = Soc;
             FileStream fs = new FileStream(Filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             
             string DispName = Receiver + ": " + Filename.Substring(Filename.LastIndexOf("\\") + 1);
