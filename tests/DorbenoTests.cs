@@ -49,6 +49,19 @@ public class DorbenoTests
         return server;
     }
 
+    // A message box blocks the thread that shows it: runs call on a thread of its own, closing message boxes until it ends.
+    static void ClosingMessageBoxes(ThreadStart call)
+    {
+        Exception error = null;
+        Thread thread = new Thread(() => { try { call(); } catch (Exception e) { error = e; } });
+        thread.Start();
+        while (!thread.Join(100))
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox)).ToArray())
+                box.BeginInvoke((MethodInvoker)box.Close);
+        if (error != null)
+            throw error;
+    }
+
     [Fact]
     public void FileSentOverLoopbackArrivesWhole()
     {
@@ -144,6 +157,21 @@ public class DorbenoTests
         server.SetIP("127.0.0.2");
         Assert.Equal(IPAddress.Parse("127.0.0.2"), server.GetIP(0));
         Assert.Equal(IPAddress.None, server.GetIP(3));
+    }
+
+    // A saved address that is no address is reported and gives null; an empty file throws, and is let go.
+    [Fact]
+    public void GetIPOfASavedFileThatHoldsNoAddress()
+    {
+        GetServer server = Server();
+        string file = typeof(GetServer).GetField("AppDirectory", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server) + "\\ServerConn.dat";
+        using (BinaryWriter w = new BinaryWriter(File.Create(file)))
+            w.Write("127.0.0.999");
+        Settings.Default["AppServer"] = "appserver.invalid";
+        IPAddress fromFile = IPAddress.Any, fallback = IPAddress.Any;
+        ClosingMessageBoxes(() => { fromFile = server.GetIP(0); fallback = server.GetIP(); });
+        Assert.Null(fromFile);
+        Assert.Null(fallback);
     }
 
     [Fact]

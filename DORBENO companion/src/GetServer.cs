@@ -41,7 +41,7 @@ namespace DORBENO
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn.dat");
                 BinaryReader r = new BinaryReader(fs);
                 string strServer = r.ReadString();
-                IPAddress ipServer = IPAddress.Parse(strServer);
+                IPAddress ipServer;
                 r.Close();
                 fs.Close();
 
@@ -59,7 +59,7 @@ namespace DORBENO
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn.dat");
                 BinaryReader r = new BinaryReader(fs);
                 string strServer = r.ReadString();
-                IPAddress ipServer = IPAddress.Parse(strServer);
+                IPAddress ipServer;
                 r.Close();
                 fs.Close();
 
@@ -117,7 +117,7 @@ namespace DORBENO
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn.dat");
                 BinaryReader r = new BinaryReader(fs);
                 string strServer = r.ReadString();
-                IPAddress ipServer = IPAddress.Parse(strServer);
+                IPAddress ipServer;
                 r.Close();
                 fs.Close();
 
@@ -133,7 +133,7 @@ namespace DORBENO
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn1.dat");
                 BinaryReader r = new BinaryReader(fs);
                 string strServer = r.ReadString();
-                IPAddress ipServer = IPAddress.Parse(strServer);
+                IPAddress ipServer;
                 r.Close();
                 fs.Close();
 
@@ -149,7 +149,7 @@ namespace DORBENO
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn2.dat");
                 BinaryReader r = new BinaryReader(fs);
                 string strServer = r.ReadString();
-                IPAddress ipServer = IPAddress.Parse(strServer);
+                IPAddress ipServer;
                 r.Close();
                 fs.Close();
 
