@@ -172,6 +172,10 @@ public class DorbenoTests
         ClosingMessageBoxes(() => { fromFile = server.GetIP(0); fallback = server.GetIP(); });
         Assert.Null(fromFile);
         Assert.Null(fallback);
+        File.Create(file).Close();
+        Assert.Throws<EndOfStreamException>(() => server.GetIP(0));
+        server.SetIP("127.0.0.3");
+        Assert.Equal(IPAddress.Parse("127.0.0.3"), server.GetIP(0));
     }
 
     [Fact]

@@ -40,10 +40,10 @@ namespace DORBENO
 
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn.dat");
                 BinaryReader r = new BinaryReader(fs);
-                string strServer = r.ReadString();
+                string strServer;
+                using (r)
+                    strServer = r.ReadString();
                 IPAddress ipServer;
-                r.Close();
-                fs.Close();
 
                 
                 if (IPAddress.TryParse(strServer, out ipServer) == false)
@@ -58,10 +58,10 @@ namespace DORBENO
             {
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn.dat");
                 BinaryReader r = new BinaryReader(fs);
-                string strServer = r.ReadString();
+                string strServer;
+                using (r)
+                    strServer = r.ReadString();
                 IPAddress ipServer;
-                r.Close();
-                fs.Close();
 
                 if (IPAddress.TryParse(strServer, out ipServer) == false)
                 {
@@ -116,10 +116,10 @@ namespace DORBENO
             {
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn.dat");
                 BinaryReader r = new BinaryReader(fs);
-                string strServer = r.ReadString();
+                string strServer;
+                using (r)
+                    strServer = r.ReadString();
                 IPAddress ipServer;
-                r.Close();
-                fs.Close();
 
 
                 if (IPAddress.TryParse(strServer, out ipServer) == false)
@@ -132,10 +132,10 @@ namespace DORBENO
             {
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn1.dat");
                 BinaryReader r = new BinaryReader(fs);
-                string strServer = r.ReadString();
+                string strServer;
+                using (r)
+                    strServer = r.ReadString();
                 IPAddress ipServer;
-                r.Close();
-                fs.Close();
 
 
                 if (IPAddress.TryParse(strServer, out ipServer) == false)
@@ -148,10 +148,10 @@ namespace DORBENO
             {
                 FileStream fs = File.OpenRead(AppDirectory + "\\ServerConn2.dat");
                 BinaryReader r = new BinaryReader(fs);
-                string strServer = r.ReadString();
+                string strServer;
+                using (r)
+                    strServer = r.ReadString();
                 IPAddress ipServer;
-                r.Close();
-                fs.Close();
 
 
                 if (IPAddress.TryParse(strServer, out ipServer) == false)
