@@ -157,6 +157,9 @@ public class DorbenoTests
         server.SetIP("127.0.0.2");
         Assert.Equal(IPAddress.Parse("127.0.0.2"), server.GetIP(0));
         Assert.Equal(IPAddress.None, server.GetIP(3));
+        IPAddress saved = null;
+        ClosingMessageBoxes(() => { server.SetIP("127.0.0.999"); saved = server.GetIP(0); });
+        Assert.Equal(IPAddress.Parse("127.0.0.2"), saved);
     }
 
     // A saved address that is no address is reported and gives null; an empty file throws, and is let go.

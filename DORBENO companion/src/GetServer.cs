@@ -167,13 +167,14 @@ namespace DORBENO
 
         public void SetIP(string ip)
         {
-            FileStream fs = File.Create(AppDirectory + "\\ServerConn.dat");
-            BinaryWriter w = new BinaryWriter(fs);
             IPAddress ipServer;
             if (IPAddress.TryParse(ip, out ipServer) == false)
             {
                 MessageBox.Show("Invalid Server IP Address");
+                return;
             }
+            FileStream fs = File.Create(AppDirectory + "\\ServerConn.dat");
+            BinaryWriter w = new BinaryWriter(fs);
             w.Write(ip);
             w.Close();
             fs.Close();
