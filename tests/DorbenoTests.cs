@@ -188,6 +188,8 @@ public class DorbenoTests
         server.SetIP("10.1.2.3");
         Settings.Default["AppServer"] = "localhost";
         Assert.True(IPAddress.IsLoopback(server.GetIP()));
+        Socket probe = (Socket)typeof(GetServer).GetField("s", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);
+        Assert.Throws<ObjectDisposedException>(() => probe.Available); // GetIP has closed its socket
         Settings.Default["AppServer"] = "appserver.invalid";
         Assert.Equal(IPAddress.Parse("10.1.2.3"), server.GetIP());
     }

@@ -72,6 +72,10 @@ namespace DORBENO
                 
 
             }            
+            finally
+            {
+                s.Close();
+            }
         }
         
         public void TestConnect(Object stateinfo)
