@@ -75,8 +75,6 @@ namespace DORBENO
             byte[] buffer = (byte[])myTable[2];
             object[] extra = (object[])myTable[3];
 
-            curSock = Soc;
-
             while (!flag)
             {
                 if (sendPending != true)
