@@ -42,10 +42,12 @@ public class DorbenoTests
     }
 
     // GetServer keeps its files in the program's directory, here the test host's: point it at a temporary one.
+    static readonly FieldInfo AppDirectory = typeof(GetServer).GetField("AppDirectory", BindingFlags.NonPublic | BindingFlags.Instance);
+
     static GetServer Server()
     {
         GetServer server = new GetServer();
-        typeof(GetServer).GetField("AppDirectory", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(server, TempDir());
+        AppDirectory.SetValue(server, TempDir());
         return server;
     }
 
@@ -167,7 +169,7 @@ public class DorbenoTests
     public void GetIPOfASavedFileThatHoldsNoAddress()
     {
         GetServer server = Server();
-        string file = typeof(GetServer).GetField("AppDirectory", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server) + "\\ServerConn.dat";
+        string file = AppDirectory.GetValue(server) + "\\ServerConn.dat";
         using (BinaryWriter w = new BinaryWriter(File.Create(file)))
             w.Write("127.0.0.999");
         Settings.Default["AppServer"] = "appserver.invalid";
